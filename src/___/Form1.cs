@@ -10,12 +10,12 @@ using System.Management;
 
 namespace TaskManagerAdmin
 {
-    public class Form1 : Form
+    public class ExAdminReport : Form
     {
         DataTable dtReport = new DataTable("Report");
         DataTable dtCreator = new DataTable("creator");
         DataTable dtUser = new DataTable("user");
-        public Form1()
+        public ExAdminReport()
         {
             InitializeComponent();
             dtCreator.Columns.Add( "idd",typeof(int));
@@ -387,7 +387,7 @@ namespace TaskManagerAdmin
         {
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ExAdminReport));
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
             this.txttags = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -1279,7 +1279,7 @@ namespace TaskManagerAdmin
             this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.Name = "Form1";
+            this.Name = "ExAdminReport";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Form1_Load);
