@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # TaskManagerAdmin on this machine: installs what is missing, builds, then
-#   ./run.sh test    runs the tests (SQL Server stand-in on a fresh database, FTP server, under Xvfb)
+#   ./run.sh test    runs the tests (SQL Server stand-in on a fresh database, FTP server, under Xvfb);
+#                    further arguments go to nunit3-console, e.g. --where "class =~ StartTests"
 #   ./run.sh start   starts the SQL Server stand-in, the FTP server and the program
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -44,7 +45,7 @@ test)
     console=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')nunit.consolerunner/3.16.3/tools/nunit3-console.exe
     home=$(mktemp -d) && mkdir -p "$home/.config"
     set +e
-    HOME=$home mono "$console" tests/bin/Debug/net48/TaskManagerAdmin.Tests.dll --noresult --labels=Before | tee "$home/log.txt"
+    HOME=$home mono "$console" tests/bin/Debug/net48/TaskManagerAdmin.Tests.dll --noresult --labels=Before "${@:2}" | tee "$home/log.txt"
     code=${PIPESTATUS[0]}
     set -e
     sed -n 's/.*Test Count: [0-9]*, Passed: \([0-9]*\), Failed: \([0-9]*\).*/\1 passed, \2 failed/p' "$home/log.txt"

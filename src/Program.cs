@@ -10,7 +10,15 @@ namespace TaskManagerAdmin
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FMain());
+            FMain main = new FMain();
+            try
+            {
+                Application.Run(main);
+            }
+            catch (ObjectDisposedException) when (main.IsDisposed)
+            {
+                // Mono: FMain closes itself in Load when the login is cancelled
+            }
         }
     }
 }

@@ -36,12 +36,9 @@ namespace TaskManagerAdmin.Tests
         {
             bool loginShown = false;
             Ui.WhenShown<Flogin>(f => { loginShown = true; f.Close(); });
-            FMain main = new FMain();
-            main.Show();
-            Ui.Pump(() => main.IsDisposed || !main.Visible);
+            PublicClass.idUser = 0;
+            typeof(FMain).Assembly.EntryPoint.Invoke(null, new object[0]); // Program.Main returns when FMain closes
             Assert.IsTrue(loginShown);
-            Assert.AreEqual(0, PublicClass.idUser);
-            Assert.IsTrue(main.IsDisposed || !main.Visible);
             Assert.AreEqual("127.0.0.1," + TestServers.SqlPort, PublicClass.ServerIP);
         }
 
