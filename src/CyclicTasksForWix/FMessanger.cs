@@ -138,7 +138,7 @@ namespace TaskManagerAdmin
         {
             if (File.Exists(MessageXMLFileName))
             {
-                dtMSg.ReadXml(MessageXMLFileName);
+                using (FileStream fs = File.OpenRead(MessageXMLFileName)) dtMSg.ReadXml(fs);
                 if (dtMSg.Rows.Count > 0)
                 {
                     AddMSG(dtMSg, false);

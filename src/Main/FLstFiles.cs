@@ -140,7 +140,7 @@ namespace TaskManagerAdmin
                     MessageBoxEx.Show("نام فایل معتبر نمی باشد", "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                if (!File.Exists(PublicClass.MainFolder + "\\" + FileAt))
+                if (!File.Exists(Path.Combine(PublicClass.MainFolder, FileAt)))
                 {
                     try
                     {
@@ -148,7 +148,7 @@ namespace TaskManagerAdmin
                         this.Cursor = Cursors.WaitCursor;
                         DownloadFtpFile Dftp = new DownloadFtpFile();
                         
-                        ok = Dftp.downloadFile(PublicClass.ftppath, PublicClass.AttachFolder + "/" + FileAt, PublicClass.AttachUser, PublicClass.AttachPass, PublicClass.MainFolder + "\\" + FileAt);
+                        ok = Dftp.downloadFile(PublicClass.ftppath, PublicClass.AttachFolder + "/" + FileAt, PublicClass.AttachUser, PublicClass.AttachPass, Path.Combine(PublicClass.MainFolder, FileAt));
                         
                        this.Cursor = Cursors.Default;
                        if (Dftp.ErMSg.Length > 0)
@@ -167,7 +167,7 @@ namespace TaskManagerAdmin
                                 string FtpPathTemp = "ftp://" + PublicClass.ServerIP + "/";
                                 DownloadFtpFile Dftp = new DownloadFtpFile();
                                 ok = Dftp.downloadFile(FtpPathTemp , PublicClass.AttachFolder + "/" + FileAt, PublicClass.AttachUser,
-                                                                PublicClass.AttachPass, PublicClass.MainFolder + "\\" + FileAt);
+                                                                PublicClass.AttachPass, Path.Combine(PublicClass.MainFolder, FileAt));
                             
                             if (Dftp.ErMSg.Length > 0)
                             {
@@ -194,13 +194,20 @@ namespace TaskManagerAdmin
                     }
                 }
 
-                if (ok && File.Exists(PublicClass.MainFolder + "\\" + FileAt))
+                if (ok && File.Exists(Path.Combine(PublicClass.MainFolder, FileAt)))
                 {
                     try
                     {
                         var pro = new Process();
                         pro.EnableRaisingEvents = false;
-                        pro.StartInfo.FileName = PublicClass.MainFolder + "\\" + FileAt;
+                        pro.StartInfo.FileName = Path.Combine(PublicClass.MainFolder, FileAt);
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                            // Mono does not hand documents to the desktop: ask xdg-open
+                            pro.StartInfo.Arguments = "\"" + pro.StartInfo.FileName + "\"";
+                            pro.StartInfo.FileName = "xdg-open";
+                            pro.StartInfo.UseShellExecute = false;
+                        }
                         pro.Start();
                         pro.Dispose();
                     }
