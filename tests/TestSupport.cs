@@ -46,6 +46,9 @@ namespace TaskManagerAdmin.Tests
                 + PublicClass.AttachUser + " -P " + PublicClass.AttachPass, null);
             WaitForPort(ftpPort);
 
+            // xdg-open, which FLstFiles asks to open a file, would find no desktop here and start a text browser
+            Environment.SetEnvironmentVariable("BROWSER", "true");
+
             // the settings file, where FMain looks for it
             string iniDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             if (!Directory.Exists(iniDir)) iniDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
