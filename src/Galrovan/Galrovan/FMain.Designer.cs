@@ -38,6 +38,7 @@ namespace TaskManagerAdmin
             this.buttonItem3 = new DevComponents.DotNetBar.ButtonItem();
             this.buttonItem17 = new DevComponents.DotNetBar.ButtonItem();
             this.btnRepAmalkard = new DevComponents.DotNetBar.ButtonItem();
+            this.btnRepNahaishodeh = new DevComponents.DotNetBar.ButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.bar1)).BeginInit();
             this.ribbonBar1.SuspendLayout();
             this.SuspendLayout();
@@ -182,7 +183,8 @@ namespace TaskManagerAdmin
             this.rbAdmin_Report.HorizontalItemAlignment = DevComponents.DotNetBar.eHorizontalItemsAlignment.Center;
             this.rbAdmin_Report.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.buttonItem17,
-            this.btnRepAmalkard});
+            this.btnRepAmalkard,
+            this.btnRepNahaishodeh});
             this.rbAdmin_Report.Location = new System.Drawing.Point(639, 0);
             this.rbAdmin_Report.Name = "rbAdmin_Report";
             this.rbAdmin_Report.Size = new System.Drawing.Size(267, 73);
@@ -286,6 +288,16 @@ namespace TaskManagerAdmin
             this.btnRepAmalkard.Text = "گزارش  عملکرد";
             this.btnRepAmalkard.Click += new System.EventHandler(this.btnRepAmalkard_Click);
             // 
+            // btnRepNahaishodeh
+            // 
+            this.btnRepNahaishodeh.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
+            this.btnRepNahaishodeh.Image = global::TaskManagerAdmin.Properties.Resources.Document_scheduled_tasks_icon;
+            this.btnRepNahaishodeh.ImageFixedSize = new System.Drawing.Size(45, 45);
+            this.btnRepNahaishodeh.Name = "btnRepNahaishodeh";
+            this.btnRepNahaishodeh.SubItemsExpandWidth = 14;
+            this.btnRepNahaishodeh.Text = "وظایف نهایی شده";
+            this.btnRepNahaishodeh.Click += new System.EventHandler(this.btnRepNahaishodeh_Click);
+            // 
             // FMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
@@ -320,6 +332,7 @@ namespace TaskManagerAdmin
         private DevComponents.DotNetBar.RibbonBar rbAdmin_Report;
         private DevComponents.DotNetBar.ButtonItem buttonItem17;
         private DevComponents.DotNetBar.ButtonItem btnRepAmalkard;
+        private DevComponents.DotNetBar.ButtonItem btnRepNahaishodeh;
         private DevComponents.DotNetBar.RibbonBar rbAdmin_Tools;
         private DevComponents.DotNetBar.ButtonItem btnMNGUsers;
         private DevComponents.DotNetBar.RibbonBar rionuser;

@@ -105,6 +105,16 @@ namespace TaskManagerAdmin
             }
         }
 
+        private void btnRepNahaishodeh_Click(object sender, EventArgs e)
+        {
+            if (!PublicClass.IsFormAlreadyOpen("FRepNahaishodeh"))
+            {
+                FRepNahaishodeh frep = new FRepNahaishodeh();
+                frep.MdiParent = PublicClass.main_form;
+                frep.Show();
+            }
+        }
+
         private void buttonItem18_Click(object sender, EventArgs e)
         {
         }
