@@ -346,13 +346,15 @@ BEGIN
     WHERE N.GrpIndex = @GrpIndex ORDER BY Q.idq;
 END
 GO
--- stores or replaces the user's answer to the question
+-- stores or replaces the user's answer to the question; FGetNazarat saves every question, and one left
+-- unanswered (no yes/no, number 0, Likert 0, empty text) keeps no answer row, so reports do not count it
 CREATE PROCEDURE [dbo].[RegTaskNazarQuastionAnswer] @idnazar bigint, @iduser int, @idq bigint, @Val_AnsYesNo bit, @Val_AnsNumVal float,
     @ValAnsLikert tinyint, @Val_AnsDescript nvarchar(500) AS
 BEGIN
     DELETE FROM TNazarAnswer WHERE idq = @idq AND iduser = @iduser;
     INSERT INTO TNazarAnswer(idnazar, idq, iduser, Val_AnsYesNo, Val_AnsNumVal, ValAnsLikert, Val_AnsDescript)
-    VALUES (@idnazar, @idq, @iduser, @Val_AnsYesNo, @Val_AnsNumVal, NULLIF(@ValAnsLikert, 0), @Val_AnsDescript);
+    SELECT @idnazar, @idq, @iduser, @Val_AnsYesNo, @Val_AnsNumVal, NULLIF(@ValAnsLikert, 0), NULLIF(@Val_AnsDescript, N'')
+    WHERE @Val_AnsYesNo IS NOT NULL OR isnull(@Val_AnsNumVal, 0) <> 0 OR isnull(@ValAnsLikert, 0) <> 0 OR isnull(@Val_AnsDescript, N'') <> N'';
 END
 GO
 CREATE PROCEDURE [dbo].[getRepNazarsanji] @grpindex bigint AS

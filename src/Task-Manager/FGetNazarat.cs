@@ -77,17 +77,17 @@ namespace TaskManagerAdmin
             txtTextAnswer.DataBindings.Add("Enabled", bsQuastion, "AnsDescript");
 
             
-            rbYes.DataBindings.Add("Checked", bsQuastion, "AnsYes");
-            rbNo.DataBindings.Add("Checked", bsQuastion, "AnsNo");
+            rbYes.DataBindings.Add("Checked", bsQuastion, "AnsYes", false, DataSourceUpdateMode.OnPropertyChanged);
+            rbNo.DataBindings.Add("Checked", bsQuastion, "AnsNo", false, DataSourceUpdateMode.OnPropertyChanged);
 
             pnlLikert.DataBindings.Add("Enabled", bsQuastion, "AnsLikert");
             txtNumVal.DataBindings.Add("Text", bsQuastion, "Val_AnsNumVal");
 
-            rbVeryHigh.DataBindings.Add("Checked", bsQuastion, "VVeryHigh");
-            rbHigh.DataBindings.Add("Checked", bsQuastion, "VHigh");
-            rbNormal.DataBindings.Add("Checked", bsQuastion, "VNormal");
-            rbtiny.DataBindings.Add("Checked", bsQuastion, "VTiny");
-            rbVeryTiny.DataBindings.Add("Checked", bsQuastion, "VVeryTiny");
+            rbVeryHigh.DataBindings.Add("Checked", bsQuastion, "VVeryHigh", false, DataSourceUpdateMode.OnPropertyChanged);
+            rbHigh.DataBindings.Add("Checked", bsQuastion, "VHigh", false, DataSourceUpdateMode.OnPropertyChanged);
+            rbNormal.DataBindings.Add("Checked", bsQuastion, "VNormal", false, DataSourceUpdateMode.OnPropertyChanged);
+            rbtiny.DataBindings.Add("Checked", bsQuastion, "VTiny", false, DataSourceUpdateMode.OnPropertyChanged);
+            rbVeryTiny.DataBindings.Add("Checked", bsQuastion, "VVeryTiny", false, DataSourceUpdateMode.OnPropertyChanged);
 
             if (bsQuastion.Count > 0) bsQuastion_PositionChanged(null,null);
 
@@ -174,8 +174,12 @@ namespace TaskManagerAdmin
             }
         }
 
+        private int shownPosition = -2;
         private void bsQuastion_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises PositionChanged on every change of the current row too: act only on a move
+            if (shownPosition == bsQuastion.Position) return;
+            shownPosition = bsQuastion.Position;
             rbVeryHigh.Checked = false; rbHigh.Checked = false; rbNormal.Checked = false;
 				rbtiny.Checked = false; rbVeryTiny.Checked = false;
 
