@@ -35,9 +35,16 @@ namespace TaskManagerAdmin.Tests
         public void Start_FMainShowsTheLoginDialog_ClosingItClosesTheProgram()
         {
             bool loginShown = false;
-            Ui.WhenShown<Flogin>(f => { loginShown = true; f.Close(); });
             PublicClass.idUser = 0;
-            typeof(FMain).Assembly.EntryPoint.Invoke(null, new object[0]); // Program.Main returns when FMain closes
+            // Program.Main on a thread of its own, as a process has it; it returns when FMain closes
+            Thread program = new Thread(() =>
+            {
+                Ui.WhenShown<Flogin>(f => { loginShown = true; f.Close(); });
+                typeof(FMain).Assembly.EntryPoint.Invoke(null, new object[0]);
+            });
+            program.SetApartmentState(ApartmentState.STA);
+            program.Start();
+            Assert.IsTrue(program.Join(30000));
             Assert.IsTrue(loginShown);
             Assert.AreEqual("127.0.0.1," + TestServers.SqlPort, PublicClass.ServerIP);
         }
