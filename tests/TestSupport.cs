@@ -179,8 +179,13 @@ namespace TaskManagerAdmin.Tests
         public static readonly List<string> Messages = new List<string>();
         public static DialogResult Answer = DialogResult.Yes;
 
+        static readonly List<System.Windows.Forms.Timer> waiting = new List<System.Windows.Forms.Timer>();
+
+        /// <summary>Before each test: no message answered yet, no dialog answer left over from an earlier test.</summary>
         public static void Reset()
         {
+            foreach (System.Windows.Forms.Timer t in waiting) { t.Stop(); t.Dispose(); }
+            waiting.Clear();
             Messages.Clear();
             Answer = DialogResult.Yes;
             MessageBoxEx.Handler = (text, caption, buttons, icon) =>
@@ -196,6 +201,7 @@ namespace TaskManagerAdmin.Tests
         public static void WhenShown<T>(Action<T> act) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            waiting.Add(timer);
             DateTime until = DateTime.Now.AddSeconds(30);
             timer.Tick += (s, e) =>
             {
