@@ -9,14 +9,9 @@ namespace TaskManagerAdmin
     /// </summary>
     public partial class UserChat : UserControl
     {
-        private readonly long userId;
-        private readonly int userIdOs;
-
         public UserChat(string name, long idd, int idOs, string lastLoginDate, string lastLoginTime, bool loggedIn)
         {
             InitializeComponent();
-            userId = idd;
-            userIdOs = idOs;
             lName.Text = name;
             lState.Text = loggedIn ? "آنلاین" : "آفلاین";
             lState.ForeColor = loggedIn ? Color.Green : Color.Gray;
