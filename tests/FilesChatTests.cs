@@ -212,13 +212,9 @@ namespace TaskManagerAdmin.Tests
         /// <summary>One task row per user in a new group, as FNewTask saves it; returns the group.</summary>
         static long AddTask(string title, params int[] users)
         {
-            long grp = Convert.ToInt64(Db.Scalar("select isnull(max(GrpIndex),0)+1 from TaskList"));
+            long grp = TaskData.NewGroup();
             foreach (int u in users)
-            {
-                Db.Exec("insert into TaskList(GrpIndex, SmallDesc, DescTask, GetUser_Id, DREG, EndDate, RegUid) values (@g, @t, N'', @u, N'1403/01/01', N'1499/12/29', @u)",
-                    "@g", grp, "@t", title, "@u", u);
-                Db.Exec("insert into TaskUser(GrpIndex, idUser) values (@g, @u)", "@g", grp, "@u", u);
-            }
+                TaskData.Add(u, title, TaskData.Day(30), grp);
             return grp;
         }
 
