@@ -295,6 +295,7 @@ namespace TaskManagerAdmin.Tests
                 try
                 {
                     DataGridView grid = Ui.Get<DataGridView>(r, "GridRep");
+                    Ui.Click(r, "buttonX1");
                     users = grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToInt32(row.Cells["Cuserid"].Value)).ToList();
                     all = Figures(grid, me);
                     Ui.Get<CheckBox>(r, "chDate").Checked = true;

@@ -223,7 +223,9 @@ namespace TaskManagerAdmin.Tests
         /// <summary>A private field of a form or control (a designer's control).</summary>
         public static T Get<T>(object owner, string name)
         {
-            FieldInfo f = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            FieldInfo f = null;
+            for (Type t = owner.GetType(); f == null && t != null; t = t.BaseType)
+                f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             if (f == null) throw new ArgumentException(owner.GetType().Name + " has no field " + name);
             return (T)f.GetValue(owner);
         }
