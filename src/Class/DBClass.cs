@@ -10,11 +10,10 @@ namespace TaskManagerAdmin
     public class DBClass
     {
         /// <summary>
-        /// خواندن جدول؛ withTransaction دستور را در یک تراکنش اجرا می کند
+        /// اجرای دستور؛ withTransaction آن را در یک تراکنش اجرا می کند که با خطا برگردانده می شود
         /// </summary>
-        public DataTable get_table(string strSql, bool withTransaction, int timeOut)
+        private T Run<T>(string strSql, bool withTransaction, int timeOut, Func<SqlCommand, T> work)
         {
-            DataTable dt = new DataTable("table");
             using (SqlConnection conn = new SqlConnection(PublicClass.ConnectionString))
             {
                 conn.Open();
@@ -23,9 +22,9 @@ namespace TaskManagerAdmin
                 {
                     SqlCommand cmd = new SqlCommand(strSql, conn, tran);
                     cmd.CommandTimeout = timeOut;
-                    SqlDataAdapter da = new SqlDataAdapter(cmd);
-                    da.Fill(dt);
+                    T result = work(cmd);
                     if (tran != null) tran.Commit();
+                    return result;
                 }
                 catch
                 {
@@ -33,7 +32,19 @@ namespace TaskManagerAdmin
                     throw;
                 }
             }
-            return dt;
+        }
+
+        /// <summary>
+        /// خواندن جدول
+        /// </summary>
+        public DataTable get_table(string strSql, bool withTransaction, int timeOut)
+        {
+            return Run(strSql, withTransaction, timeOut, cmd =>
+            {
+                DataTable dt = new DataTable("table");
+                new SqlDataAdapter(cmd).Fill(dt);
+                return dt;
+            });
         }
 
         public DataTable get_table(string strSql, bool withTransaction)
@@ -46,24 +57,7 @@ namespace TaskManagerAdmin
         /// </summary>
         public int RunCommand(string strSql, bool withTransaction, int timeOut)
         {
-            using (SqlConnection conn = new SqlConnection(PublicClass.ConnectionString))
-            {
-                conn.Open();
-                SqlTransaction tran = withTransaction ? conn.BeginTransaction() : null;
-                try
-                {
-                    SqlCommand cmd = new SqlCommand(strSql, conn, tran);
-                    cmd.CommandTimeout = timeOut;
-                    int result = cmd.ExecuteNonQuery();
-                    if (tran != null) tran.Commit();
-                    return result;
-                }
-                catch
-                {
-                    if (tran != null) tran.Rollback();
-                    throw;
-                }
-            }
+            return Run(strSql, withTransaction, timeOut, cmd => cmd.ExecuteNonQuery());
         }
     }
 }
