@@ -45,7 +45,7 @@ test)
     console=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')nunit.consolerunner/3.16.3/tools/nunit3-console.exe
     home=$(mktemp -d) && mkdir -p "$home/.config"
     set +e
-    HOME=$home mono "$console" tests/bin/Debug/net48/TaskManagerAdmin.Tests.dll --noresult --labels=Before "${@:2}" | tee "$home/log.txt"
+    HOME=$home mono "$console" tests/bin/Debug/net48/TaskManagerAdmin.Tests.dll --noresult --inprocess --labels=Before "${@:2}" | tee "$home/log.txt"
     code=${PIPESTATUS[0]}
     set -e
     sed -n 's/.*Test Count: [0-9]*, Passed: \([0-9]*\), Failed: \([0-9]*\).*/\1 passed, \2 failed/p' "$home/log.txt"
