@@ -23,7 +23,8 @@ namespace TaskManagerAdmin.Tests
         public static long NewGroup()
         {
             return Convert.ToInt64(Db.Scalar("select max(g) + 1 from (select isnull(max(GrpIndex), 0) as g from TaskList"
-                + " union all select isnull(max(GrpIndex), 0) from TaskUser union all select isnull(max(GrpIndex), 0) from TNazar) X"));
+                + " union all select isnull(max(GrpIndex), 0) from TaskUser union all select isnull(max(GrpIndex), 0) from TNazar"
+                + " union all select isnull(max(GrpIndex), 0) from TaskFiles union all select isnull(max(GrpIndex), 0) from TMessage) X"));
         }
 
         /// <summary>A task of the group for the user (created days ago, deadline endDate); returns its id.</summary>

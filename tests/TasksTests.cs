@@ -35,7 +35,7 @@ namespace TaskManagerAdmin.Tests
         static long AddTask(string title, int user, string endDate, string type = "نامه", int creator = 0, string dreg = null,
             int level = 1, bool flag = true, string tags = "", bool userDone = false, string userDoneDate = null, bool finished = false)
         {
-            long grp = Convert.ToInt64(Db.Scalar("select isnull(max(GrpIndex),0)+1 from TaskList"));
+            long grp = TaskData.NewGroup();
             Db.Exec("insert into TaskList(GrpIndex,SmallDesc,DescTask,TypeTask,TypeTaskIndex,GetUser_Id,DREG,EndDate,flag,RegUid,LevelTask,Tags,EndAcceptUser,EndAcceptDateUser,AcceptSetad)" +
                 " values(@g,@t,N'شرح',@ty,1,@u,@dr,@e,@f,@c,@l,@tg,@a,@ad,@fin); insert into TaskUser(GrpIndex,idUser) values(@g,@u)",
                 "@g", grp, "@t", title, "@ty", type, "@u", user, "@dr", dreg ?? PublicClass.GetSystemDate(), "@e", endDate, "@f", flag,
@@ -169,6 +169,49 @@ namespace TaskManagerAdmin.Tests
             Ui.Click(rep, "buttonX2");
             Assert.AreEqual(0, Report(rep).Count);
             Assert.AreEqual(0, Convert.ToInt32(Db.Scalar("select count(*) from TaskUser where GrpIndex=@g", "@g", grp)));
+        }
+
+        /// <summary>Creates a task through ExAdminReport's "جدید" for the users that the search text finds.</summary>
+        static void NewTask(ExAdminReport rep, string title, string users)
+        {
+            Ui.WhenShown<FNewTask>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtSmallDesc").Text = title;
+                Ui.Get<MaskedTextBox>(f, "mEndDate").Text = "1499/01/15";
+                Ui.WhenShown<FSelectUser>(s =>
+                {
+                    Ui.Get<TextBox>(s, "txtSrch").Text = users;
+                    Ui.Click(s, "btnSrch");
+                    Ui.Click(s, "btnAddAll");
+                    Ui.Click(s, "buttonX1");
+                });
+                Ui.Click(f, "btnSelUser");
+                Ui.Click(f, "btnSave");
+            });
+            Ui.Click(rep, "buttonX1");
+        }
+
+        [Test]
+        public void NewTask_AfterTheLastTaskOfAGroupIsDeleted_TakesNoneOfItsFilesChatOrSurvey()
+        {
+            Db.AddUser("کاربر " + tag);
+            Db.Exec("insert into tmp_TaskFiles(TileFile,AtFileName,attachUserId,AttachBy) values(N'پیوست',@n,@u,N'x')", "@n", tag + ".txt", "@u", admin);
+            ExAdminReport rep = Open<ExAdminReport>();
+            NewTask(rep, "موقت " + tag, "کاربر " + tag);
+            DataGridViewRow temp = Report(rep).Single();
+            Db.Exec("insert into TMessage(GrpIndex,idSender,txtmsg) values(@g,@u,N'پیام'); insert into TNazar(GrpIndex,TitleNazar) values(@g,N'نظرسنجی')",
+                "@g", temp.Cells["CGrpIndex"].Value, "@u", admin);
+            Select(temp);
+            Ui.Answer = DialogResult.Yes;
+            Ui.WhenShown<FDlgDeleteTask>(d => Ui.Click(d, "btnOk"));
+            Ui.Click(rep, "buttonX2");
+
+            NewTask(rep, "تازه " + tag, "کاربر " + tag);
+            DataGridViewRow fresh = Report(rep).Single();
+            Assert.AreEqual("تازه " + tag, fresh.Cells["CSmallDesc"].Value);
+            long grp = Convert.ToInt64(fresh.Cells["CGrpIndex"].Value);
+            Assert.AreEqual(0, Convert.ToInt32(Db.Scalar("select (select count(*) from TaskFiles where GrpIndex=@g) + (select count(*) from TMessage where GrpIndex=@g)"
+                + " + (select count(*) from TNazar where GrpIndex=@g)", "@g", grp)));
         }
 
         [Test]
