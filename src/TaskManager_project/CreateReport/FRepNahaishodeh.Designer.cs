@@ -275,7 +275,7 @@ namespace TaskManagerAdmin
             this.comTypeTask.Items.AddRange(new object[] {
             "صورتجلسه",
             "نامه",
-            "دستورالعمل"});
+            "دستورمستقیم"});
             this.comTypeTask.Location = new System.Drawing.Point(610, 15);
             this.comTypeTask.Margin = new System.Windows.Forms.Padding(4);
             this.comTypeTask.Name = "comTypeTask";
