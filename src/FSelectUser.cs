@@ -343,7 +343,7 @@ namespace TaskManagerAdmin
                             newrow["FLname"] = gridUsers.CurrentRow.Cells["CFLname"].Value.ToString();
                             dtTmpUser.Rows.Add(newrow);
                             bsTrmpUser.MoveLast();
-                            gridUsers.Rows.RemoveAt(gridUsers.CurrentRow.Index);
+                            bsUsers.Remove(gridUsers.CurrentRow.DataBoundItem);
                             bsUsers_PositionChanged(null, null);
                             bsTrmpUser_PositionChanged(null, null);
 
@@ -420,7 +420,7 @@ namespace TaskManagerAdmin
                     this.Cursor = Cursors.Default;
                     if (res > 0)
                     {
-                        gridSelUsers.Rows.RemoveAt(gridSelUsers.CurrentRow.Index);
+                        bsTrmpUser.Remove(gridSelUsers.CurrentRow.DataBoundItem);
                         FillUsers();
                     }
                     else

@@ -272,25 +272,39 @@ namespace TaskManagerAdmin.Tests
         [Test]
         public void SelectUser_OkReturnsTheChosenIdsAndNamesToItsCaller()
         {
-            int a = Db.AddUser("الف " + tag), b = Db.AddUser("ب " + tag);
-            Db.AddUser("ج " + tag);
+            Db.AddUser("الف " + tag);
+            int b = Db.AddUser("ب " + tag), c = Db.AddUser("ج " + tag);
             FMain main = StartAdmin();
             FRepAdminTask rep = new FRepAdminTask();
             rep.Show();
+            string moved = null;
+            List<string> left = null, bothAfterTwo = null, right = null;
             Ui.WhenShown<FSelectUser>(s =>
             {
                 Ui.Get<TextBox>(s, "txtSrch").Text = tag;
                 Ui.Click(s, "btnSrch");
-                Ui.Click(s, "btnAddAll");                               // الف, ب, ج
+                DataGridView all = Ui.Get<DataGridView>(s, "gridUsers");
+                all.CurrentCell = all.Rows[0].Cells["CFLname"];
+                moved = all.CurrentCell.Value.ToString();
+                Ui.Click(s, "btnAddOne");                               // ">" on the first of three
+                left = Names(s, "gridUsers", "CFLname");
+                Ui.Click(s, "btnAddOne");                               // ">" on the row the grid now shows as current
+                bothAfterTwo = Names(s, "gridUsers", "CFLname").Concat(Names(s, "gridSelUsers", "CFLname_")).ToList();
+                Ui.Click(s, "btnAddAll");                               // the third
                 DataGridView chosen = Ui.Get<DataGridView>(s, "gridSelUsers");
-                chosen.CurrentCell = chosen.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CFLname_"].Value.ToString() == "ج " + tag).Cells["CFLname_"];
-                Ui.Click(s, "btnDelOne");
+                chosen.CurrentCell = chosen.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CFLname_"].Value.ToString() == "الف " + tag).Cells["CFLname_"];
+                Ui.Click(s, "btnDelOne");                               // "<"
+                right = Names(s, "gridSelUsers", "CFLname_");
                 Ui.Click(s, "buttonX1");
             });
             Ui.Click(rep, "buttonX3");
 
-            CollectionAssert.AreEquivalent(new[] { a, b }, rep.SelUserId);
-            CollectionAssert.AreEquivalent(new[] { "الف " + tag, "ب " + tag }, Ui.Get<TextBox>(rep, "txtusers").Text.Split('-'));
+            string[] three = { "الف " + tag, "ب " + tag, "ج " + tag };
+            CollectionAssert.AreEquivalent(three.Except(new[] { moved }), left);
+            CollectionAssert.AreEquivalent(three, bothAfterTwo);                  // each user in one list only
+            CollectionAssert.AreEquivalent(new[] { "ب " + tag, "ج " + tag }, right);
+            CollectionAssert.AreEquivalent(new[] { b, c }, rep.SelUserId);
+            CollectionAssert.AreEquivalent(new[] { "ب " + tag, "ج " + tag }, Ui.Get<TextBox>(rep, "txtusers").Text.Split('-'));
         }
     }
 }
