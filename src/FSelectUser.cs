@@ -135,7 +135,7 @@ namespace TaskManagerAdmin
             {
                 this.Cursor = Cursors.WaitCursor;
                 DBClass dataBase = new DBClass();
-                string strSql = "SELECT [iduser],[FLname] FROM [TMP_SelUSer] where ActUser=" + PublicClass.idUser.ToString() + " And Sel=1";
+                string strSql = "SELECT [iduser],[FLname],[Sel] FROM [TMP_SelUSer] where ActUser=" + PublicClass.idUser.ToString() + " And Sel=1";
                 dtTmpUser = dataBase.get_table(strSql, false, 30);
                 bsTrmpUser.DataSource = dtTmpUser;
                 gridSelUsers.DataSource = bsTrmpUser;
@@ -153,12 +153,14 @@ namespace TaskManagerAdmin
         #region Controls Event
         private void DoSel()
         {
+            if (bsTrmpUser.Count == 0 || bsTrmpUser.Position < 0)
+                return;
             DBClass dataBase = new DBClass();
-            string strSql = "update TMP_SelUSer set Sel=" + ((Convert.ToBoolean(gridUsers.CurrentRow.Cells["CSel"].Value)) ? "0" : "1") +
-                            " where iduser=" + gridUsers.CurrentRow.Cells["Ciduser"].Value.ToString();
+            string strSql = "update TMP_SelUSer set Sel=" + ((Convert.ToBoolean(((DataRowView)gridSelUsers.CurrentRow.DataBoundItem)["Sel"])) ? "0" : "1") +
+                            " where ActUser=" + PublicClass.idUser.ToString() + " And iduser=" + gridSelUsers.CurrentRow.Cells["Ciduser_"].Value.ToString();
             dataBase.RunCommand(strSql, false, 30);
             
-            int RowIndex = FindIndex(Convert.ToInt32(gridUsers.CurrentRow.Cells["Ciduser"].Value));
+            int RowIndex = FindIndex(Convert.ToInt32(gridSelUsers.CurrentRow.Cells["Ciduser_"].Value));
             bool bsel = Convert.ToBoolean(dtTmpUser.Rows[RowIndex]["Sel"]);
             bsel = !bsel;
             dtTmpUser.Rows[RowIndex]["Sel"] = bsel;
@@ -316,6 +318,7 @@ namespace TaskManagerAdmin
                     DevComponents.DotNetBar.MessageBoxEx.Show("دریافت اطلاعات از سرور با خطای زیر متوقف شد" + Environment.NewLine + x.Message, "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
+            fst.Dispose();
         }
 
         private void btnAddOne_Click(object sender, EventArgs e)
@@ -341,6 +344,7 @@ namespace TaskManagerAdmin
                             DataRow newrow = dtTmpUser.NewRow();
                             newrow["iduser"] = iduser;
                             newrow["FLname"] = gridUsers.CurrentRow.Cells["CFLname"].Value.ToString();
+                            newrow["Sel"] = true;
                             dtTmpUser.Rows.Add(newrow);
                             bsTrmpUser.MoveLast();
                             bsUsers.Remove(gridUsers.CurrentRow.DataBoundItem);

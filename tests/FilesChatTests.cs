@@ -104,6 +104,30 @@ namespace TaskManagerAdmin.Tests
         }
 
         [Test]
+        public void FLstFilesOpenedForAGroup_AttachesInTheNameOfTheUserItWasOpenedFor()
+        {
+            int admin = Db.AddUser("مدیر گروه", true);
+            string workerName = "کارمند گروه " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            long grp = AddTask("کار گروه", Db.AddUser(workerName));
+            Db.LoginAs(admin);
+            FLstFiles l = new FLstFiles("کار گروه", 0, grp, workerName, 0);
+            l.Show();
+            try
+            {
+                OnModal<FAttachFile>(() => Ui.Click(l, "buttonX3"), a =>
+                {
+                    Ui.Get<TextBox>(a, "txtFilePath").Text = SourceFile(".txt");
+                    Ui.Click(a, "btnOk");
+                });
+            }
+            finally
+            {
+                l.Close();
+            }
+            Assert.AreEqual(workerName, Db.Scalar("select AttachBy from TaskFiles where GrpIndex=@g", "@g", grp), string.Join(" | ", Ui.Messages));
+        }
+
+        [Test]
         public void UserCannotDeleteAnotherUsersFile_TheOneWhoAttachedItCan()
         {
             int owner = Db.AddUser("صاحب فایل");

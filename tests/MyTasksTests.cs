@@ -205,6 +205,31 @@ namespace TaskManagerAdmin.Tests
             Assert.AreEqual(1, Ui.Get<BindingSource>(f, "bsTask").Count, "the list is not refreshed by itself");
         }
 
+        [Test]
+        public void FMyTask_ACheckThatFailsOnce_DoesNotStopTheNewTaskNotice()
+        {
+            int me = Db.AddUser("کاربر خطای بررسی");
+            TaskData.Add(me, "قدیمی", TaskData.Day(3));
+            Db.LoginAs(me);
+            string schema = System.IO.File.ReadAllText(System.IO.Path.Combine(TestServers.Root, "db/Task_Manager.sql"));
+            string check = System.Text.RegularExpressions.Regex.Match(schema, @"CREATE PROCEDURE \[dbo\]\.\[CheckActiveTask\].*?END", System.Text.RegularExpressions.RegexOptions.Singleline).Value;
+            Db.Exec("ALTER PROCEDURE [dbo].[CheckActiveTask] @idUSer int, @maxReadedID bigint AS SELECT count(*) FROM NoSuchTable");
+            try
+            {
+                FMyTask f = TaskData.OpenMyTask();
+                Ui.Pump(1500);                                      // the first check fails
+                Db.Exec("ALTER" + check.Substring("CREATE".Length));
+                TaskData.Add(me, "جدید", TaskData.Day(3));
+                WarningBox warBox = Ui.Get<WarningBox>(f, "warBox");
+                Assert.IsTrue(Ui.Pump(() => warBox.Visible, 15), "no new-task notice after a failed check");
+                Assert.AreEqual("تعداد 1 وظیفه جدید برای شما ", warBox.Text);
+            }
+            finally
+            {
+                Db.Exec("ALTER" + check.Substring("CREATE".Length));
+            }
+        }
+
         static Dictionary<string, double> Figures(DataGridView grid, int userId)
         {
             DataGridViewRow row = TaskData.Row(grid, "Cuserid", userId);

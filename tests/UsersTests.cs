@@ -306,5 +306,39 @@ namespace TaskManagerAdmin.Tests
             CollectionAssert.AreEquivalent(new[] { b, c }, rep.SelUserId);
             CollectionAssert.AreEquivalent(new[] { "ب " + tag, "ج " + tag }, Ui.Get<TextBox>(rep, "txtusers").Text.Split('-'));
         }
+
+        [Test]
+        public void SelectUser_F3InTheSearchBoxTogglesTheCurrentChosenUser_InThisAdminsListOnly()
+        {
+            int a = Db.AddUser("الف " + tag), b = Db.AddUser("ب " + tag), other = Db.AddUser("مدیر دیگر " + tag, true);
+            Db.Exec("insert into TMP_SelUSer(ActUser, iduser, FLname, Sel) values (@o, @a, N'الف', 1)", "@o", other, "@a", a);
+            Db.LoginAs(Db.AddUser("مدیر " + tag, true));
+            FSelectUser s = new FSelectUser(0, 0, new List<int> { a, b });
+            s.Show();
+            Ui.Pump(100);
+            TextBox srch = Ui.Get<TextBox>(s, "txtSrch");
+            DataGridView chosen = Ui.Get<DataGridView>(s, "gridSelUsers");
+            chosen.CurrentCell = chosen.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CFLname_"].Value.ToString() == "الف " + tag).Cells["CFLname_"];
+            Func<int, int, bool> sel = (act, user) => Convert.ToBoolean(Db.Scalar("select Sel from TMP_SelUSer where ActUser=@o and iduser=@a", "@o", act, "@a", user));
+            Action f3 = () => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(srch, new object[] { new KeyEventArgs(Keys.F3) });
+
+            f3();
+            Assert.IsFalse(sel(PublicClass.idUser, a));
+            Assert.IsTrue(sel(PublicClass.idUser, b));
+            Assert.IsTrue(sel(other, a), "another admin's list is not touched");
+            f3();
+            Assert.IsTrue(sel(PublicClass.idUser, a));
+            f3();
+            Ui.Click(s, "buttonX1");
+            CollectionAssert.AreEqual(new[] { b }, s.SelUserId);
+
+            FSelectUser empty = new FSelectUser(0, 0, new List<int>());
+            empty.Show();
+            Ui.Pump(100);
+            srch = Ui.Get<TextBox>(empty, "txtSrch");
+            f3();                                                       // nobody chosen: nothing to toggle
+            CollectionAssert.IsEmpty(Ui.Messages);
+        }
     }
 }

@@ -49,7 +49,7 @@ namespace TaskManagerAdmin
         DataTable dtReport = new DataTable("report");
         private void FLstFiles_Load(object sender, EventArgs e)
         {
-            chDelForAllUser.Visible = PublicClass.isadmin;
+            chDelForAllUser.Visible = PublicClass.isadmin && (curridtask > 0 || currGrpIndex > 0);
 
             ldownloadPath.Text = PublicClass.MainFolder;
             bsFiles.DataSource = dtReport;
@@ -158,7 +158,7 @@ namespace TaskManagerAdmin
                        }
                         
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         try
                         {
@@ -183,6 +183,11 @@ namespace TaskManagerAdmin
                                 db.RunCommand("update TUser set ftppath='" + FtpPathTemp.Replace("'", "''") + "' where idd=" + PublicClass.idUser.ToString(), false, 30);
                                 this.Cursor = Cursors.Default;
                             }
+                            }
+                            else
+                            {
+                                this.Cursor = Cursors.Default;
+                                MessageBoxEx.Show("خطای 1 =عملیات با خطای زیر متوقف شد" + Environment.NewLine + ex.Message, "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             }
                         }
                         catch (Exception Err)
@@ -252,7 +257,7 @@ namespace TaskManagerAdmin
         }
         private void buttonX3_Click(object sender, EventArgs e)
         {
-            FAttachFile frmFile = new FAttachFile(currSmallDesc, curridtask, currGrpIndex, !(curridtask > 0 || curridtask > 0) ? PublicClass.FLname : currgetUserFlname, !(curridtask > 0 || curridtask > 0) ? PublicClass.idUser : currUserId);
+            FAttachFile frmFile = new FAttachFile(currSmallDesc, curridtask, currGrpIndex, !(curridtask > 0 || currGrpIndex > 0) ? PublicClass.FLname : currgetUserFlname, !(curridtask > 0 || currGrpIndex > 0) ? PublicClass.idUser : currUserId);
             frmFile.ShowDialog();
             if (frmFile.chageListFile)
                 buttonX1_Click(null, null);
@@ -264,32 +269,34 @@ namespace TaskManagerAdmin
                 this.Cursor = Cursors.WaitCursor;
                 if (dtReport.Rows.Count > 0)
                     dtReport.Rows.Clear();
-                SqlConnection sqlconn = new SqlConnection(PublicClass.ConnectionString);
-                sqlconn.Open();
-                SqlCommand sqlcmd = new SqlCommand();
-                sqlcmd.Connection = sqlconn;
+                using (SqlConnection sqlconn = new SqlConnection(PublicClass.ConnectionString))
+                {
+                    sqlconn.Open();
+                    SqlCommand sqlcmd = new SqlCommand();
+                    sqlcmd.Connection = sqlconn;
                 
-                SqlDataAdapter adapt = new SqlDataAdapter();
-                if (currGrpIndex <= 0 && curridtask<=0)
-                {
-                    sqlcmd.CommandText = "Execute GetTempAttachedFile @userID="+PublicClass.idUser.ToString()+ ",@Flname=@Flname";
-                    sqlcmd.Parameters.AddWithValue("@Flname", PublicClass.FLname ?? "");
-                    adapt.SelectCommand = sqlcmd;
-                    adapt.Fill(dtReport);
-                    sqlcmd.CommandText = "select count(*)from [tmp_TaskFiles] where [attachUserId]=" + currUserId.ToString();
-                    fileCount = Convert.ToInt32(sqlcmd.ExecuteScalar());
-                }else
-                {
-                    sqlcmd.CommandText = "exec GetFileList @isAdmin=" + (PublicClass.isadmin ? "1" : "0") + ", @idTask=0, @grpIndex=" + currGrpIndex.ToString() + ", @idUSer=" + (PublicClass.isadmin ? "0" : currUserId.ToString());
-                    adapt.SelectCommand = sqlcmd;
-                    adapt.Fill(dtReport);
-                    sqlcmd.CommandText = "select count(distinct AtFileName) from [TaskFiles] where [GrpIndex]=" + currGrpIndex.ToString();
-                    fileCount = Convert.ToInt32(sqlcmd.ExecuteScalar());
+                    SqlDataAdapter adapt = new SqlDataAdapter();
+                    if (currGrpIndex <= 0 && curridtask<=0)
+                    {
+                        sqlcmd.CommandText = "Execute GetTempAttachedFile @userID="+PublicClass.idUser.ToString()+ ",@Flname=@Flname";
+                        sqlcmd.Parameters.AddWithValue("@Flname", PublicClass.FLname ?? "");
+                        adapt.SelectCommand = sqlcmd;
+                        adapt.Fill(dtReport);
+                        sqlcmd.CommandText = "select count(*)from [tmp_TaskFiles] where [attachUserId]=" + currUserId.ToString();
+                        fileCount = Convert.ToInt32(sqlcmd.ExecuteScalar());
+                    }else
+                    {
+                        sqlcmd.CommandText = "exec GetFileList @isAdmin=" + (PublicClass.isadmin ? "1" : "0") + ", @idTask=0, @grpIndex=" + currGrpIndex.ToString() + ", @idUSer=" + (PublicClass.isadmin ? "0" : currUserId.ToString());
+                        adapt.SelectCommand = sqlcmd;
+                        adapt.Fill(dtReport);
+                        sqlcmd.CommandText = "select count(distinct AtFileName) from [TaskFiles] where [GrpIndex]=" + currGrpIndex.ToString();
+                        fileCount = Convert.ToInt32(sqlcmd.ExecuteScalar());
+                    }
+                    sqlconn.Close();
+                    sqlcmd.Dispose();
+                    adapt.Dispose();
+                    sqlconn.Dispose();
                 }
-                sqlconn.Close();
-                sqlcmd.Dispose();
-                adapt.Dispose();
-                sqlconn.Dispose();
                 bsFiles.DataSource = dtReport;
                 GridFiles.DataSource = bsFiles;
                 this.Cursor = Cursors.Default;

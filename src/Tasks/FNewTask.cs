@@ -145,7 +145,7 @@ namespace TaskManagerAdmin
                         }
                         else
                         {
-                            cmd.CommandText = "select max(g)+1 from (select isnull(max(GrpIndex),0) as g from TaskList union all select isnull(max(GrpIndex),0) from TaskFiles union all select isnull(max(GrpIndex),0) from TMessage union all select isnull(max(GrpIndex),0) from TNazar) as G";
+                            cmd.CommandText = "select max(g)+1 from (select isnull(max(GrpIndex),0) as g from TaskList with (updlock, holdlock) union all select isnull(max(GrpIndex),0) from TaskFiles union all select isnull(max(GrpIndex),0) from TMessage union all select isnull(max(GrpIndex),0) from TNazar) as G";
                             cmd.Parameters.AddWithValue("@GrpIndex", Convert.ToInt64(cmd.ExecuteScalar()));
                             cmd.Parameters.AddWithValue("@RegUid", PublicClass.idUser);
                             SqlParameter user = cmd.Parameters.AddWithValue("@GetUser_Id", 0);

@@ -66,10 +66,10 @@ namespace TaskManagerAdmin.Users
                 ColoringGrid();
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
-                MessageBoxEx.Show("دریافت وظایف با خطای زیر متوقف شد", "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBoxEx.Show("دریافت وظایف با خطای زیر متوقف شد" + Environment.NewLine + ex.Message, "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             if (!checkMSG)
@@ -471,6 +471,8 @@ namespace TaskManagerAdmin.Users
                         catch (Exception)
                         {
                             cState = false;
+                            sqlconn.Close();
+                            Thread.Sleep(3000);
                         }
                     }
                 }
@@ -524,17 +526,19 @@ namespace TaskManagerAdmin.Users
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    SqlConnection sqlConnection = new SqlConnection(PublicClass.ConnectionString);
-                    sqlConnection.Open();
-                    SqlCommand sqlecommanda = new SqlCommand();
-                    sqlecommanda.Connection = sqlConnection;
-                    sqlecommanda.CommandText = "execute AcceptTask @EndAcceptDescUser=@EndAcceptDescUser,@Idd=@Idd";
-                    sqlecommanda.Parameters.AddWithValue("@EndAcceptDescUser", txtMyAnser.Text);
-                    sqlecommanda.Parameters.AddWithValue("@Idd", gridDetail.CurrentRow.Cells["Cidd"].Value);
-                    sqlecommanda.ExecuteNonQuery();
-                    sqlConnection.Close();
-                    sqlecommanda.Dispose();
-                    sqlConnection.Dispose();
+                    using (SqlConnection sqlConnection = new SqlConnection(PublicClass.ConnectionString))
+                    {
+                        sqlConnection.Open();
+                        SqlCommand sqlecommanda = new SqlCommand();
+                        sqlecommanda.Connection = sqlConnection;
+                        sqlecommanda.CommandText = "execute AcceptTask @EndAcceptDescUser=@EndAcceptDescUser,@Idd=@Idd";
+                        sqlecommanda.Parameters.AddWithValue("@EndAcceptDescUser", txtMyAnser.Text);
+                        sqlecommanda.Parameters.AddWithValue("@Idd", gridDetail.CurrentRow.Cells["Cidd"].Value);
+                        sqlecommanda.ExecuteNonQuery();
+                        sqlConnection.Close();
+                        sqlecommanda.Dispose();
+                        sqlConnection.Dispose();
+                    }
                     bsTask.RemoveAt(bsTask.Position);
                     this.Cursor = Cursors.Default;
                     MessageBoxEx.Show("تایید نهایی با موفقیت انجام شد", "اخطار", MessageBoxButtons.OK,
