@@ -340,7 +340,7 @@ GO
 CREATE PROCEDURE [dbo].[ReadNazarQuastion] @iduser int, @GrpIndex bigint AS
 BEGIN
     SELECT N.idnazar, @iduser AS iduser, Q.idq, Q.QBody, Q.AnsYesNo, Q.AnsNumVal, Q.AnsDescript, Q.AnsLikert,
-        A.Val_AnsYesNo, isnull(A.Val_AnsNumVal, 0) AS Val_AnsNumVal, A.ValAnsLikert, A.Val_AnsDescript
+        A.Val_AnsYesNo, cast(isnull(A.Val_AnsNumVal, 0) as float) AS Val_AnsNumVal, A.ValAnsLikert, A.Val_AnsDescript
     FROM TNazar N INNER JOIN TNazarQuastion Q ON Q.idnazar = N.idnazar
         LEFT JOIN TNazarAnswer A ON A.idq = Q.idq AND A.iduser = @iduser
     WHERE N.GrpIndex = @GrpIndex ORDER BY Q.idq;

@@ -298,6 +298,13 @@ namespace TaskManagerAdmin.Tests
             AssertFigures(Figures(grid, y), "CoTemp=0 CoincurrInDate=0 CoincurrAghabOdtadeh=0"
                 + " CoFinidhedInDate=2 SumEmtFinidhedInDate=16 AvgEmtFinidhedInDate=8 CoFinidhedAghabOftadeh=0 SumEmtFinidhedAghabOftadeh=0"
                 + " CoFinidhedKol=2 SumEmtFinidhedKol=16 AvgEmtFinidhedKol=8 CoAmalkard=0 coSumTaskAmalkard=2 SumEmtTaskAmalkard=16");
+
+            // the database cannot be reached: the report says so
+            string conn = PublicClass.ConnectionString;
+            PublicClass.ConnectionString = "Data Source=127.0.0.1,1;Initial Catalog=Task_Manager;User ID=sa;PWD=;Connect Timeout=3";
+            try { Ui.Click(rep, "buttonX1"); }
+            finally { PublicClass.ConnectionString = conn; }
+            Assert.AreEqual(1, TaskData.Shown().Count(m => m.StartsWith("عملیات با خطای زیر متوقف شد")), string.Join(" | ", Ui.Messages));
         }
 
         [Test]

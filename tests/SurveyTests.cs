@@ -104,7 +104,7 @@ namespace TaskManagerAdmin.Tests
                 Enter(f, "rbYes");
                 Enter(f, "txtTextAnswer", "بله کاملا");
                 GoTo(f, 1);
-                Enter(f, "txtNumVal", "7");
+                Enter(f, "txtNumVal", "2.5");
                 GoTo(f, 2);
                 Enter(f, "rbHigh");
                 Save(f);
@@ -117,7 +117,7 @@ namespace TaskManagerAdmin.Tests
             Assert.AreEqual(3, a.Rows.Count);
             Assert.AreEqual(true, a.Rows[0]["Val_AnsYesNo"]);
             Assert.AreEqual("بله کاملا", a.Rows[0]["Val_AnsDescript"]);
-            Assert.AreEqual(7.0, Convert.ToDouble(a.Rows[1]["Val_AnsNumVal"]));
+            Assert.AreEqual(2.5, Convert.ToDouble(a.Rows[1]["Val_AnsNumVal"]));
             Assert.AreEqual(2, Convert.ToInt32(a.Rows[2]["ValAnsLikert"]));
 
             var seen = new Dictionary<string, object>();
@@ -144,7 +144,7 @@ namespace TaskManagerAdmin.Tests
             Assert.AreEqual(true, seen["yes"]);
             Assert.AreEqual(false, seen["no"]);
             Assert.AreEqual("بله کاملا", seen["text"]);
-            Assert.AreEqual("7", seen["number"]);
+            Assert.AreEqual("2.5", seen["number"]);
             Assert.AreEqual(true, seen["high"]);
             Assert.AreEqual(false, seen["veryHigh"]);
         }
@@ -226,6 +226,15 @@ namespace TaskManagerAdmin.Tests
             FGetNazarat f = OpenSurvey(me, grp);
 
             Enter(f, "rbNo");
+            GoTo(f, 1);
+            TextBox number = Ui.Get<TextBox>(f, "txtNumVal");
+            number.Focus();
+            number.Text = "";                                     // emptied, then F2 (save) in the box
+            Ui.Click(f, "buttonX1");
+            Assert.AreEqual(1, TaskData.Shown().Count(m => m.StartsWith("عملیات با خطای زیر متوقف شد")), string.Join(" | ", Ui.Messages));
+            Assert.AreEqual(0, Answers(me).Rows.Count, "nothing is saved");
+            Ui.Messages.Clear();
+            number.Text = "0";
             Save(f);
 
             CollectionAssert.AreEqual(new[] { "اطلاعات با موفقیت ثبت شد" }, TaskData.Shown());

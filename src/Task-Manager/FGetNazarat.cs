@@ -105,63 +105,63 @@ namespace TaskManagerAdmin
         private void buttonX1_Click(object sender, EventArgs e)
         {
             if (bsQuastion.Count == 0) return;
-            dtNazarQuastion.Rows[bsQuastion.Position]["Val_AnsNumVal"] = txtNumVal.Text;
-            
-            
-            dtNazarQuastion.AcceptChanges();
             
             try
             {
+                dtNazarQuastion.Rows[bsQuastion.Position]["Val_AnsNumVal"] = txtNumVal.Text;
+                dtNazarQuastion.AcceptChanges();
                 this.Cursor = Cursors.WaitCursor;
-                SqlConnection conn = new SqlConnection(PublicClass.ConnectionString);
-                conn.Open();
-
-                SqlCommand cmd = new SqlCommand();
-                cmd.Connection = conn;
-                cmd.CommandText = @"Execute RegTaskNazarQuastionAnswer @idnazar , @iduser , @idq , @Val_AnsYesNo , @Val_AnsNumVal ,@ValAnsLikert, @Val_AnsDescript ";
-                cmd.Parameters.Add("@idnazar",SqlDbType.BigInt);
-                cmd.Parameters.Add("@iduser", SqlDbType.Int);
-                cmd.Parameters.Add("@idq", SqlDbType.BigInt);
-                cmd.Parameters.Add("@Val_AnsYesNo", SqlDbType.Bit);
-                cmd.Parameters.Add("@Val_AnsNumVal", SqlDbType.Float);
-                cmd.Parameters.Add("@ValAnsLikert",SqlDbType.TinyInt);
-                cmd.Parameters.Add("@Val_AnsDescript",  SqlDbType.NVarChar, 500);
-
-                DataTable dtres = dtNazarQuastion.GetChanges();
-                
-                if (dtres != null && dtres.Rows.Count > 0) dtNazarQuastion.AcceptChanges();
-
-                for(int i=0;i < dtNazarQuastion.Rows.Count;i++)
+                using (SqlConnection conn = new SqlConnection(PublicClass.ConnectionString))
                 {
-                    cmd.Parameters["@idnazar"].Value = Convert.ToInt64(dtNazarQuastion.Rows[i]["idnazar"]);
-                     cmd.Parameters["@iduser"].Value =  Convert.ToInt32(dtNazarQuastion.Rows[i]["iduser"]);
-                     cmd.Parameters["@idq"].Value = Convert.ToInt64(dtNazarQuastion.Rows[i]["idq"]);
+                    conn.Open();
 
-                    if (Convert.ToBoolean(dtNazarQuastion.Rows[i]["AnsYes"])) cmd.Parameters["@Val_AnsYesNo"].Value = true;
-                    else if (Convert.ToBoolean(dtNazarQuastion.Rows[i]["AnsNo"])) cmd.Parameters["@Val_AnsYesNo"].Value = false;
-                    else cmd.Parameters["@Val_AnsYesNo"].Value = DBNull.Value;
+                    SqlCommand cmd = new SqlCommand();
+                    cmd.Connection = conn;
+                    cmd.CommandText = @"Execute RegTaskNazarQuastionAnswer @idnazar , @iduser , @idq , @Val_AnsYesNo , @Val_AnsNumVal ,@ValAnsLikert, @Val_AnsDescript ";
+                    cmd.Parameters.Add("@idnazar",SqlDbType.BigInt);
+                    cmd.Parameters.Add("@iduser", SqlDbType.Int);
+                    cmd.Parameters.Add("@idq", SqlDbType.BigInt);
+                    cmd.Parameters.Add("@Val_AnsYesNo", SqlDbType.Bit);
+                    cmd.Parameters.Add("@Val_AnsNumVal", SqlDbType.Float);
+                    cmd.Parameters.Add("@ValAnsLikert",SqlDbType.TinyInt);
+                    cmd.Parameters.Add("@Val_AnsDescript",  SqlDbType.NVarChar, 500);
+
+                    DataTable dtres = dtNazarQuastion.GetChanges();
+                
+                    if (dtres != null && dtres.Rows.Count > 0) dtNazarQuastion.AcceptChanges();
+
+                    for(int i=0;i < dtNazarQuastion.Rows.Count;i++)
+                    {
+                        cmd.Parameters["@idnazar"].Value = Convert.ToInt64(dtNazarQuastion.Rows[i]["idnazar"]);
+                         cmd.Parameters["@iduser"].Value =  Convert.ToInt32(dtNazarQuastion.Rows[i]["iduser"]);
+                         cmd.Parameters["@idq"].Value = Convert.ToInt64(dtNazarQuastion.Rows[i]["idq"]);
+
+                        if (Convert.ToBoolean(dtNazarQuastion.Rows[i]["AnsYes"])) cmd.Parameters["@Val_AnsYesNo"].Value = true;
+                        else if (Convert.ToBoolean(dtNazarQuastion.Rows[i]["AnsNo"])) cmd.Parameters["@Val_AnsYesNo"].Value = false;
+                        else cmd.Parameters["@Val_AnsYesNo"].Value = DBNull.Value;
 
 
-                    cmd.Parameters["@Val_AnsNumVal"].Value= Convert.ToDouble(dtNazarQuastion.Rows[i]["Val_AnsNumVal"]);
+                        cmd.Parameters["@Val_AnsNumVal"].Value= Convert.ToDouble(dtNazarQuastion.Rows[i]["Val_AnsNumVal"]);
 
-                    int likt=0;
+                        int likt=0;
 
-                    if (dtNazarQuastion.Rows[i]["VVeryHigh"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VVeryHigh"])) likt = 1;
-                    else if (dtNazarQuastion.Rows[i]["VHigh"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VHigh"])) likt = 2;
-                    else if (dtNazarQuastion.Rows[i]["VNormal"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VNormal"])) likt = 3;
-                    else if (dtNazarQuastion.Rows[i]["VTiny"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VTiny"])) likt = 4;
-                    else if (dtNazarQuastion.Rows[i]["VVeryTiny"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VVeryTiny"])) likt = 5;
+                        if (dtNazarQuastion.Rows[i]["VVeryHigh"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VVeryHigh"])) likt = 1;
+                        else if (dtNazarQuastion.Rows[i]["VHigh"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VHigh"])) likt = 2;
+                        else if (dtNazarQuastion.Rows[i]["VNormal"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VNormal"])) likt = 3;
+                        else if (dtNazarQuastion.Rows[i]["VTiny"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VTiny"])) likt = 4;
+                        else if (dtNazarQuastion.Rows[i]["VVeryTiny"] != DBNull.Value && Convert.ToBoolean(dtNazarQuastion.Rows[i]["VVeryTiny"])) likt = 5;
 
 
-                         cmd.Parameters["@ValAnsLikert"].Value = likt;
-                         cmd.Parameters["@Val_AnsDescript"].Value = dtNazarQuastion.Rows[i]["Val_AnsDescript"].ToString();
+                             cmd.Parameters["@ValAnsLikert"].Value = likt;
+                             cmd.Parameters["@Val_AnsDescript"].Value = dtNazarQuastion.Rows[i]["Val_AnsDescript"].ToString();
                     
 
-                    cmd.ExecuteNonQuery();
+                        cmd.ExecuteNonQuery();
+                    }
+                    conn.Close();
+                    cmd.Parameters.Clear();
+                    cmd.Dispose();
                 }
-                conn.Close();
-                cmd.Parameters.Clear();
-                cmd.Dispose();
                 this.Cursor = Cursors.Default;
                 MessageBoxEx.Show("اطلاعات با موفقیت ثبت شد");
 
@@ -180,6 +180,13 @@ namespace TaskManagerAdmin
             // Mono raises PositionChanged on every change of the current row too: act only on a move
             if (shownPosition == bsQuastion.Position) return;
             shownPosition = bsQuastion.Position;
+            // the row's choice, as the user left it, is the one to show again
+            if (bsQuastion.Count > 0 && bsQuastion.Position > -1)
+            {
+                DataRow row = dtNazarQuastion.Rows[bsQuastion.Position];
+                row["ValAnsLikert"] = Convert.ToBoolean(row["VVeryHigh"]) ? 1 : Convert.ToBoolean(row["VHigh"]) ? 2 : Convert.ToBoolean(row["VNormal"]) ? 3
+                    : Convert.ToBoolean(row["VTiny"]) ? 4 : Convert.ToBoolean(row["VVeryTiny"]) ? (object)5 : DBNull.Value;
+            }
             rbVeryHigh.Checked = false; rbHigh.Checked = false; rbNormal.Checked = false;
 				rbtiny.Checked = false; rbVeryTiny.Checked = false;
 

@@ -274,18 +274,20 @@ namespace TaskManagerAdmin
                         try
                         {
                             this.Cursor = Cursors.WaitCursor;
-                            SqlConnection sqlcon11 = new SqlConnection(PublicClass.ConnectionString);
-                            sqlcon11.Open();
-                            SqlCommand sc11 = new SqlCommand();
-                            sc11.CommandText = "exec getRepNazarsanji @grpindex=" + tgrpIdx.ToString();
-                            SqlDataAdapter sda11 = new SqlDataAdapter();
-                            sc11.Connection = sqlcon11;
-                            sda11.SelectCommand = sc11;
                             DataTable dtc11 = new DataTable("NazarRep");
-                            sda11.Fill(dtc11);
-                            sqlcon11.Close();
-                            sc11.Dispose();
-                            sqlcon11.Dispose();
+                            using (SqlConnection sqlcon11 = new SqlConnection(PublicClass.ConnectionString))
+                            {
+                                sqlcon11.Open();
+                                SqlCommand sc11 = new SqlCommand();
+                                sc11.CommandText = "exec getRepNazarsanji @grpindex=" + tgrpIdx.ToString();
+                                SqlDataAdapter sda11 = new SqlDataAdapter();
+                                sc11.Connection = sqlcon11;
+                                sda11.SelectCommand = sc11;
+                                sda11.Fill(dtc11);
+                                sqlcon11.Close();
+                                sc11.Dispose();
+                                sqlcon11.Dispose();
+                            }
                             this.Cursor = Cursors.Default;
                             if (dtc11.Rows.Count > 0)
                             {

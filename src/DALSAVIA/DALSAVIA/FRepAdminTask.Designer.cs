@@ -56,29 +56,32 @@ namespace TaskManagerAdmin
             try
             {
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                SqlConnection con = new SqlConnection(PublicClass.ConnectionString);
-                con.Open();
-                SqlCommand cmd = new SqlCommand();
-                cmd.Connection = con;
-                cmd.CommandText = "Execute GetRepAmalkardByAdmin @userAdmin=@userAdmin ,@AzD=@AzD ,@TaD=@TaD,@Tags=''";
-                cmd.Parameters.AddWithValue("@userAdmin", PublicClass.idUser);
-                cmd.Parameters.AddWithValue("@AzD", chDate.Checked && mazd.Text.Length == 10 ? mazd.Text : "");
-                cmd.Parameters.AddWithValue("@TaD", chDate.Checked && mtad.Text.Length == 10 ? mtad.Text : "");
-                dtReport.Rows.Clear();
-                SqlDataAdapter ada = new SqlDataAdapter();
-                ada.SelectCommand = cmd;
-                ada.Fill(dtReport);
-                con.Close();
-                cmd.Dispose();
-                con.Dispose();
-                ada.Dispose();
+                using (SqlConnection con = new SqlConnection(PublicClass.ConnectionString))
+                {
+                    con.Open();
+                    SqlCommand cmd = new SqlCommand();
+                    cmd.Connection = con;
+                    cmd.CommandText = "Execute GetRepAmalkardByAdmin @userAdmin=@userAdmin ,@AzD=@AzD ,@TaD=@TaD,@Tags=''";
+                    cmd.Parameters.AddWithValue("@userAdmin", PublicClass.idUser);
+                    cmd.Parameters.AddWithValue("@AzD", chDate.Checked && mazd.Text.Length == 10 ? mazd.Text : "");
+                    cmd.Parameters.AddWithValue("@TaD", chDate.Checked && mtad.Text.Length == 10 ? mtad.Text : "");
+                    dtReport.Rows.Clear();
+                    SqlDataAdapter ada = new SqlDataAdapter();
+                    ada.SelectCommand = cmd;
+                    ada.Fill(dtReport);
+                    con.Close();
+                    cmd.Dispose();
+                    con.Dispose();
+                    ada.Dispose();
+                }
                 this.Cursor = System.Windows.Forms.Cursors.Default;
                 this.bsRep.DataSource = this.dtReport;
                 this.GridRep.DataSource = bsRep;
             }
-            catch (Exception )
+            catch (Exception ex)
             {
                 this.Cursor = System.Windows.Forms.Cursors.Default;
+                DevComponents.DotNetBar.MessageBoxEx.Show("عملیات با خطای زیر متوقف شد" + Environment.NewLine + ex.Message, "اخطار", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return;
             }
         }

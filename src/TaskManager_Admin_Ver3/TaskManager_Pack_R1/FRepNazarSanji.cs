@@ -42,19 +42,21 @@ namespace TaskManagerAdmin
                         _dtDetail.Rows.Clear();
                     if (txtDescAnser.DataBindings.Count > 0)
                         txtDescAnser.DataBindings.Clear();
-                    var conn = new System.Data.SqlClient.SqlConnection(PublicClass.ConnectionString);
-                    conn.Open();
-                    var cmd = new System.Data.SqlClient.SqlCommand();
-                    cmd.CommandText = "execute getReportNazarDetail @idnazar=@idnazar,@idq=@idq";
-                    cmd.Parameters.AddWithValue("@idnazar", _dtNazarRep.Rows[bsQ.Position]["idNazar"]);
-                    cmd.Parameters.AddWithValue("@idq", _dtNazarRep.Rows[bsQ.Position]["idd"]);
-                    var da = new System.Data.SqlClient.SqlDataAdapter();
-                    cmd.Connection = conn;
-                    da.SelectCommand = cmd;
-                    da.Fill(_dtDetail);
-                    conn.Close();
-                    cmd.Dispose();
-                    conn.Dispose();
+                    using (var conn = new System.Data.SqlClient.SqlConnection(PublicClass.ConnectionString))
+                    {
+                        conn.Open();
+                        var cmd = new System.Data.SqlClient.SqlCommand();
+                        cmd.CommandText = "execute getReportNazarDetail @idnazar=@idnazar,@idq=@idq";
+                        cmd.Parameters.AddWithValue("@idnazar", _dtNazarRep.Rows[bsQ.Position]["idNazar"]);
+                        cmd.Parameters.AddWithValue("@idq", _dtNazarRep.Rows[bsQ.Position]["idd"]);
+                        var da = new System.Data.SqlClient.SqlDataAdapter();
+                        cmd.Connection = conn;
+                        da.SelectCommand = cmd;
+                        da.Fill(_dtDetail);
+                        conn.Close();
+                        cmd.Dispose();
+                        conn.Dispose();
+                    }
                     Cursor = Cursors.Default;
                     bsDetail.DataSource = _dtDetail;
                     GridAns.DataSource = bsDetail;
@@ -73,6 +75,12 @@ namespace TaskManagerAdmin
         void CalcSummery()
         {
             txtCountUser.Text = bsDetail.Count.ToString();
+            if (bsDetail.Count == 0)
+            {
+                SumVal = 0;
+                txtPerYes.Text = txtPerNo.Text = txtSummerySumAvg.Text = txtPerVeryHigh.Text = txtPerHigh.Text = txtPerNormal.Text = txtPerTiny.Text = txtPerVeryTiny.Text = "0";
+                return;
+            }
             int countYes = 0;
             int countNo = 0;
             SumVal = 0;
