@@ -8,6 +8,8 @@ cd "$(dirname "$0")"
 ROOT=$(pwd)
 SQL_PORT=14330
 FTP_PORT=2121
+FTP_USER=taskftp
+FTP_PASS=taskftp
 
 install_missing() {
     local missing=""
@@ -57,7 +59,7 @@ start)
     mkdir -p .run/ftp/Attach .run/files
     dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll $SQL_PORT .run/Task_Manager.db db/Task_Manager.sql &
     pids+=($!)
-    /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p $FTP_PORT -w -d .run/ftp -u taskftp -P taskftp >/dev/null 2>&1 &
+    /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p $FTP_PORT -w -d .run/ftp -u $FTP_USER -P $FTP_PASS >/dev/null 2>&1 &
     pids+=($!)
     config="$HOME/.config"
     [ -d "$config" ] || config="$HOME"
@@ -65,6 +67,7 @@ start)
     if [ ! -f "$ini" ]; then
         printf '[Task_Manager]\nServerIP=127.0.0.1,%s\nMainFolder=%s\nuname=admin\n' $SQL_PORT "$ROOT/.run/files" > "$ini"
     fi
+    grep -q '^AttachUser=' "$ini" || printf 'AttachUser=%s\nAttachPass=%s\n' $FTP_USER $FTP_PASS >> "$ini"
     sleep 2
     mono src/bin/Debug/net48/TaskManagerAdmin.exe
     ;;

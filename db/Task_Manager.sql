@@ -380,6 +380,7 @@ INSERT INTO TOstan(OsName) VALUES (N'خراسان رضوی');
 INSERT INTO TOstan(OsName) VALUES (N'فارس');
 INSERT INTO TOstan(OsName) VALUES (N'آذربایجان شرقی');
 GO
--- the first administrator: user admin, password admin (change it after the first login)
-INSERT INTO TUser(FLname, UName, Pass, isAdmin, Flag, IdOs, ftppath) VALUES (N'مدیر سیستم', N'admin', N'admin', 1, 1, 1, N'ftp://127.0.0.1:2121/');
+-- the first administrator: user admin, password admin (change it after the first login); Pass holds
+-- PublicClass.HashPassword's salt:hash, never the password
+INSERT INTO TUser(FLname, UName, Pass, isAdmin, Flag, IdOs, ftppath) VALUES (N'مدیر سیستم', N'admin', N'Md0SG1rsQluEJoggQxSNiA==:nSMuWFsDDXzNXCSFjqhEGzSrbGGux+PbZPrDV9jQdcg=', 1, 1, 1, N'ftp://127.0.0.1:2121/');
 GO

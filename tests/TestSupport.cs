@@ -26,6 +26,7 @@ namespace TaskManagerAdmin.Tests
         public static string FtpRoot;    // ftp://127.0.0.1:PORT/
         public static string FtpFolder;  // the folder the FTP server serves
         public static int SqlPort;
+        public const string FtpUser = "taskftp", FtpPass = "taskftp";   // the FTP account, as run.sh sets it
         static readonly List<Process> servers = new List<Process>();
 
         [OneTimeSetUp]
@@ -43,7 +44,7 @@ namespace TaskManagerAdmin.Tests
             int ftpPort = FreePort();
             FtpRoot = "ftp://127.0.0.1:" + ftpPort + "/";
             StartServer("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + ftpPort + " -w -d \"" + FtpFolder + "\" -u "
-                + PublicClass.AttachUser + " -P " + PublicClass.AttachPass, null);
+                + FtpUser + " -P " + FtpPass, null);
             WaitForPort(ftpPort);
 
             // xdg-open, which FLstFiles asks to open a file, would find no desktop here and start a text browser
@@ -55,6 +56,10 @@ namespace TaskManagerAdmin.Tests
             IniClass ini = new IniClass(iniDir + @"\Task_Setting.ini");
             ini.Write("ServerIP", "127.0.0.1," + SqlPort, "Task_Manager");
             ini.Write("MainFolder", Path.Combine(WorkDir, "main"), "Task_Manager");
+            ini.Write("AttachUser", FtpUser, "Task_Manager");
+            ini.Write("AttachPass", FtpPass, "Task_Manager");
+            PublicClass.AttachUser = FtpUser;
+            PublicClass.AttachPass = FtpPass;
             PublicClass.IniFilePath = iniDir;
             PublicClass.ServerIP = "127.0.0.1," + SqlPort;
             PublicClass.ConnectionString = "Data Source=" + PublicClass.ServerIP + ";Initial Catalog=Task_Manager;User ID=" + PublicClass.SqlUName + ";PWD=" + PublicClass.SqlPAss;
@@ -151,12 +156,12 @@ namespace TaskManagerAdmin.Tests
             }
         }
 
-        /// <summary>Adds an active user with a unique user name; returns its id.</summary>
+        /// <summary>Adds an active user with a unique user name, which is his password too; returns its id.</summary>
         public static int AddUser(string flname, bool isAdmin = false, string typeTitle = null)
         {
             string uname = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Exec("insert into TUser(FLname, UName, Pass, isAdmin, Flag, TitleType, IdOs, ftppath) values (@f, @u, @u, @a, 1, @t, 1, @ftp)",
-                "@f", flname, "@u", uname, "@a", isAdmin, "@t", typeTitle, "@ftp", TestServers.FtpRoot);
+            Exec("insert into TUser(FLname, UName, Pass, isAdmin, Flag, TitleType, IdOs, ftppath) values (@f, @u, @p, @a, 1, @t, 1, @ftp)",
+                "@f", flname, "@u", uname, "@p", PublicClass.HashPassword(uname), "@a", isAdmin, "@t", typeTitle, "@ftp", TestServers.FtpRoot);
             return Convert.ToInt32(Scalar("select idd from TUser where UName=@u", "@u", uname));
         }
 

@@ -78,9 +78,12 @@ namespace TaskManagerAdmin.Tests
         public void Login_Admin_SeesTheAdminRibbonAndTheStatusBar_LoginIsRecorded()
         {
             int id = Db.AddUser("مدیر " + tag, true);
+            PublicClass.AttachUser = PublicClass.AttachPass = "";
             FMain main = Start(UName(id), UName(id));
 
             Assert.AreEqual(id, PublicClass.idUser);
+            Assert.AreEqual(TestServers.FtpUser, PublicClass.AttachUser, "the FTP account comes from the settings file");
+            Assert.AreEqual(TestServers.FtpPass, PublicClass.AttachPass);
             Assert.IsTrue(Ui.Get<Control>(main, "rbAdmin_Tools").Visible);
             Assert.IsTrue(Ui.Get<Control>(main, "rbAdmin_Report").Visible);
             Assert.IsFalse(Ui.Get<Control>(main, "rionuser").Visible);
@@ -150,6 +153,7 @@ namespace TaskManagerAdmin.Tests
         {
             int id = Db.AddUser("کاربر " + tag);
             string old = UName(id);
+            object stored = Db.Scalar("select Pass from TUser where idd=@i", "@i", id);
             FMain main = Start(old, old);
             bool refusedAndStayed = false;
             Ui.WhenShown<FChangePass>(f =>
@@ -161,13 +165,14 @@ namespace TaskManagerAdmin.Tests
                 Ui.Get<TextBox>(f, "txtOldPass").Text = old;
                 Ui.Get<TextBox>(f, "txtRepPass").Text = "other";
                 Ui.Click(f, "btnSave");
-                refusedAndStayed = f.Visible && Ui.Messages.Count == 2 && old == Db.Scalar("select Pass from TUser where idd=@i", "@i", id).ToString();
+                refusedAndStayed = f.Visible && Ui.Messages.Count == 2 && stored.Equals(Db.Scalar("select Pass from TUser where idd=@i", "@i", id));
                 Ui.Get<TextBox>(f, "txtRepPass").Text = "new" + tag;
                 Ui.Click(f, "btnSave");
             });
             Ui.Click(main, "btnChangePass");
             Assert.IsTrue(refusedAndStayed, string.Join(" | ", Ui.Messages));
             Assert.AreEqual(3, Ui.Messages.Count);
+            StringAssert.DoesNotContain("new" + tag, Db.Scalar("select Pass from TUser where idd=@i", "@i", id).ToString(), "only a hash is stored");
 
             main.Close();
             Start(old, "new" + tag);
@@ -182,6 +187,7 @@ namespace TaskManagerAdmin.Tests
             FMain main = StartAdmin();
             List<string> names = null;
             int refusals = -1;
+            string shownPass = null;
             Ui.WhenShown<FNewUser>(f =>
             {
                 Ui.Click(f, "btnNew");
@@ -197,18 +203,24 @@ namespace TaskManagerAdmin.Tests
                 provinces.SelectedIndex = provinces.FindStringExact("فارس");
                 Ui.Click(f, "btnSave");
                 names = Names(f, "gridUsers", "CUName");
+                shownPass = Ui.Get<TextBox>(f, "txtPass").Text;
+                Ui.Get<TextBox>(f, "txtFtp").Text = "ftp://127.0.0.1/";       // edited, the password left empty: it stays
+                Ui.Click(f, "btnSave");
                 f.Close();
             });
             Ui.Click(main, "btnMNGUsers");
             Assert.AreEqual(2, refusals, string.Join(" | ", Ui.Messages));
             CollectionAssert.Contains(names, uname);
             Assert.AreEqual(1, Convert.ToInt32(Db.Scalar("select count(*) from TUser where UName=N'admin'")));
+            Assert.AreEqual("", shownPass, "the saved user's password is not shown");
+            StringAssert.DoesNotContain("p" + tag, Db.Scalar("select Pass from TUser where UName=@u", "@u", uname).ToString(), "only a hash is stored");
 
             main.Close();
             Start(uname, "p" + tag);
             Assert.AreEqual(Convert.ToInt32(Db.Scalar("select idd from TUser where UName=@u", "@u", uname)), PublicClass.idUser);
             Assert.AreEqual("فارس", PublicClass.OsName);
             Assert.AreEqual(type, Db.Scalar("select TitleType from TUser where UName=@u", "@u", uname));
+            Assert.AreEqual("ftp://127.0.0.1/", PublicClass.ftppath);
         }
 
         [Test]

@@ -28,7 +28,9 @@ namespace TaskManagerAdmin
                 }
                 catch
                 {
-                    if (tran != null) tran.Rollback();
+                    // a transaction the server has ended itself (a deadlock victim) cannot be rolled back: the command's error stands
+                    try { if (tran != null) tran.Rollback(); }
+                    catch (Exception) { }
                     throw;
                 }
             }

@@ -91,10 +91,10 @@ namespace TaskManagerAdmin
                     pnlusers.Controls.Add(uc);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
-              
+                MessageBoxEx.Show("عملیات با خطای زیر متوقف شد" + Environment.NewLine + ex.Message, "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             comUsers.CommandText = "Execute FirstReadMessage @iduser=@iduser,@GrpIndex=@GrpIndex,@lastReded=@lastReded";
             comUsers.Parameters["@lastReded"].Value = lastReadId;
@@ -205,7 +205,11 @@ namespace TaskManagerAdmin
             if (bakWorker_MSG.IsBusy)
                 bakWorker_MSG.CancelAsync();
             
-            Thread.Sleep(1500); 
+            while (bakWorker_MSG.IsBusy)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
             if (conn.State == ConnectionState.Open)
                 conn.Close();
             dtMSg.WriteXml(MessageXMLFileName);

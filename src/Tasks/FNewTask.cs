@@ -168,7 +168,8 @@ namespace TaskManagerAdmin
                     }
                     catch
                     {
-                        tran.Rollback();
+                        try { tran.Rollback(); }
+                        catch (Exception) { }
                         throw;
                     }
                 }

@@ -34,11 +34,15 @@ namespace TaskManagerAdmin
                 using (SqlConnection conn = new SqlConnection(PublicClass.ConnectionString))
                 {
                     conn.Open();
-                    SqlCommand cmd = new SqlCommand("update TUser set Pass = @NewPass where idd = @idd and Pass = @OldPass", conn);
-                    cmd.Parameters.AddWithValue("@NewPass", txtNewPass.Text);
+                    SqlCommand cmd = new SqlCommand("select Pass from TUser where idd = @idd", conn);
                     cmd.Parameters.AddWithValue("@idd", idUser);
-                    cmd.Parameters.AddWithValue("@OldPass", txtOldPass.Text);
-                    res = cmd.ExecuteNonQuery();
+                    res = 0;
+                    if (PublicClass.CheckPassword(txtOldPass.Text, Convert.ToString(cmd.ExecuteScalar())))
+                    {
+                        cmd.CommandText = "update TUser set Pass = @NewPass where idd = @idd";
+                        cmd.Parameters.AddWithValue("@NewPass", PublicClass.HashPassword(txtNewPass.Text));
+                        res = cmd.ExecuteNonQuery();
+                    }
                 }
                 this.Cursor = Cursors.Default;
                 if (res == 0)

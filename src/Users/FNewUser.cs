@@ -46,7 +46,7 @@ namespace TaskManagerAdmin
 
         private void FillUsers()
         {
-            dtUsers = new DBClass().get_table("select U.idd, U.FLname, U.UName, U.Pass, U.isAdmin, U.Flag, U.TitleType, U.IdOs, O.OsName, U.ftppath" +
+            dtUsers = new DBClass().get_table("select U.idd, U.FLname, U.UName, U.isAdmin, U.Flag, U.TitleType, U.IdOs, O.OsName, U.ftppath" +
                 " from TUser U left join TOstan O on O.IdOs = U.IdOs order by U.FLname", false, 30);
             bsUsers.DataSource = dtUsers;
             gridUsers.DataSource = bsUsers;
@@ -62,7 +62,7 @@ namespace TaskManagerAdmin
             editId = Convert.ToInt32(r["idd"]);
             txtFLname.Text = r["FLname"].ToString();
             txtUName.Text = r["UName"].ToString();
-            txtPass.Text = r["Pass"].ToString();
+            txtPass.Text = ""; // only a hash is kept: an empty password keeps the user's own
             txtFtp.Text = r["ftppath"].ToString();
             chAdmin.Checked = Convert.ToBoolean(r["isAdmin"]);
             chActive.Checked = Convert.ToBoolean(r["Flag"]);
@@ -84,7 +84,7 @@ namespace TaskManagerAdmin
         private void btnSave_Click(object sender, EventArgs e)
         {
             string uname = txtUName.Text.Trim();
-            if (txtFLname.Text.Trim().Length == 0 || uname.Length == 0 || txtPass.Text.Length == 0)
+            if (txtFLname.Text.Trim().Length == 0 || uname.Length == 0 || (txtPass.Text.Length == 0 && editId == 0))
             {
                 MessageBoxEx.Show("نام و نام خانوادگی، نام کاربری و کلمه عبور را وارد کنید", "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -104,9 +104,9 @@ namespace TaskManagerAdmin
                     {
                         cmd.CommandText = editId == 0
                             ? "insert into TUser(FLname, UName, Pass, isAdmin, Flag, TitleType, IdOs, ftppath) values (@FLname, @UName, @Pass, @isAdmin, @Flag, @TitleType, @IdOs, @ftppath)"
-                            : "update TUser set FLname = @FLname, UName = @UName, Pass = @Pass, isAdmin = @isAdmin, Flag = @Flag, TitleType = @TitleType, IdOs = @IdOs, ftppath = @ftppath where idd = @idd";
+                            : "update TUser set FLname = @FLname, UName = @UName, Pass = isnull(@Pass, Pass), isAdmin = @isAdmin, Flag = @Flag, TitleType = @TitleType, IdOs = @IdOs, ftppath = @ftppath where idd = @idd";
                         cmd.Parameters.AddWithValue("@FLname", txtFLname.Text.Trim());
-                        cmd.Parameters.AddWithValue("@Pass", txtPass.Text);
+                        cmd.Parameters.AddWithValue("@Pass", txtPass.Text.Length > 0 ? (object)PublicClass.HashPassword(txtPass.Text) : DBNull.Value);
                         cmd.Parameters.AddWithValue("@isAdmin", chAdmin.Checked);
                         cmd.Parameters.AddWithValue("@Flag", chActive.Checked);
                         cmd.Parameters.AddWithValue("@TitleType", comType.SelectedIndex < 0 ? (object)DBNull.Value : comType.Text);

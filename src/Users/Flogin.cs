@@ -29,11 +29,12 @@ namespace TaskManagerAdmin
                 using (SqlConnection conn = new SqlConnection(PublicClass.ConnectionString))
                 {
                     conn.Open();
-                    SqlCommand cmd = new SqlCommand("select U.idd, U.FLname, U.isAdmin, U.ftppath, O.OsName from TUser U left join TOstan O on O.IdOs = U.IdOs" +
-                        " where U.Flag = 1 and U.UName = @UName and U.Pass = @Pass", conn);
+                    SqlCommand cmd = new SqlCommand("select U.idd, U.FLname, U.isAdmin, U.ftppath, O.OsName, U.Pass from TUser U left join TOstan O on O.IdOs = U.IdOs" +
+                        " where U.Flag = 1 and U.UName = @UName", conn);
                     cmd.Parameters.AddWithValue("@UName", txtUName.Text.Trim());
-                    cmd.Parameters.AddWithValue("@Pass", txtPass.Text);
                     new SqlDataAdapter(cmd).Fill(dt);
+                    if (dt.Rows.Count > 0 && !PublicClass.CheckPassword(txtPass.Text, dt.Rows[0]["Pass"].ToString()))
+                        dt.Rows.Clear();
                     if (dt.Rows.Count > 0)
                     {
                         cmd = new SqlCommand("update TUser set LastLogin = getdate(), UserLogined = 1 where idd = @idd", conn);

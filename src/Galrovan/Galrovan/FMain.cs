@@ -40,6 +40,8 @@ namespace TaskManagerAdmin
                 IniClass _tcpini = new IniClass(tcpFile);
                 if (_tcpini.KeyExists("uname", "Task_Manager")) PublicClass.UserName = _tcpini.Read("uname", "Task_Manager");
                 if (_tcpini.KeyExists("MainFolder", "Task_Manager")) PublicClass.MainFolder = _tcpini.Read("MainFolder", "Task_Manager");
+                if (_tcpini.KeyExists("AttachUser", "Task_Manager")) PublicClass.AttachUser = _tcpini.Read("AttachUser", "Task_Manager");
+                if (_tcpini.KeyExists("AttachPass", "Task_Manager")) PublicClass.AttachPass = _tcpini.Read("AttachPass", "Task_Manager");
                 if (_tcpini.KeyExists("ServerIP", "Task_Manager"))
                 {
                     PublicClass.ServerIP = _tcpini.Read("ServerIP", "Task_Manager");
@@ -143,16 +145,18 @@ namespace TaskManagerAdmin
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    SqlConnection cmd1 = new SqlConnection(PublicClass.ConnectionString);
-                    cmd1.Open();
-                    SqlCommand cmd = new SqlCommand();
-                    cmd.Connection = cmd1;
-                    cmd.CommandText = "Execute RegLogout @iduser=@iduser";
-                    cmd.Parameters.AddWithValue("@iduser", PublicClass.idUser);
-                    cmd.ExecuteNonQuery();
-                    cmd1.Close();
-                    cmd.Dispose();
-                    cmd1.Dispose();
+                    using (SqlConnection cmd1 = new SqlConnection(PublicClass.ConnectionString))
+                    {
+                        cmd1.Open();
+                        SqlCommand cmd = new SqlCommand();
+                        cmd.Connection = cmd1;
+                        cmd.CommandText = "Execute RegLogout @iduser=@iduser";
+                        cmd.Parameters.AddWithValue("@iduser", PublicClass.idUser);
+                        cmd.ExecuteNonQuery();
+                        cmd1.Close();
+                        cmd.Dispose();
+                        cmd1.Dispose();
+                    }
                     this.Cursor = Cursors.Default;
                 }
                 catch (Exception)
