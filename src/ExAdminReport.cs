@@ -22,7 +22,7 @@ namespace TaskManagerAdmin
             dtCreator.Columns.Add("FLname", typeof(string));
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void ExAdminReport_Load(object sender, EventArgs e)
         {
             styleManager1.ManagerStyle = DevComponents.DotNetBar.eStyle.VisualStudio2010Blue;
             comStateRunTask.SelectedIndex = 0;
@@ -193,7 +193,7 @@ namespace TaskManagerAdmin
                                            gridReport.CurrentRow.Cells["CEndDate"].Value.ToString(),
                                            gridReport.CurrentRow.Cells["CInternalNumber"].Value.ToString(),
                                            Convert.ToBoolean(gridReport.CurrentRow.Cells["Cflag"].Value),
-                                           (int)Convert.ToInt16(gridReport.CurrentRow.Cells["CTypeTaskIndex"].Value),
+                                           Convert.ToInt16(gridReport.CurrentRow.Cells["CTypeTaskIndex"].Value),
                                            Convert.ToInt64(gridReport.CurrentRow.Cells["CGrpIndex"].Value),
                                            Convert.ToInt32(gridReport.CurrentRow.Cells["CLevelTask"].Value),
                                            gridReport.CurrentRow.Cells["CGetUser_FLname"].Value.ToString(),
@@ -261,7 +261,6 @@ namespace TaskManagerAdmin
                 }
                 else if (gridReport.Columns[e.ColumnIndex].Name.ToLower().Equals("CChat".ToLower()))
                 {
-                    long idd = Convert.ToInt64(gridReport.CurrentRow.Cells["Cidd"].Value);
                     long tgrpIdx = Convert.ToInt64(gridReport.CurrentRow.Cells["CGrpIndex"].Value);
                     FMessanger fm = new FMessanger(gridReport.CurrentRow.Cells["CSmallDesc"].Value.ToString(),tgrpIdx);
                     fm.ShowDialog();
@@ -274,24 +273,24 @@ namespace TaskManagerAdmin
                         try
                         {
                             this.Cursor = Cursors.WaitCursor;
-                            DataTable dtc11 = new DataTable("NazarRep");
-                            using (SqlConnection sqlcon11 = new SqlConnection(PublicClass.ConnectionString))
+                            DataTable dtNazarRep = new DataTable("NazarRep");
+                            using (SqlConnection sqlcon = new SqlConnection(PublicClass.ConnectionString))
                             {
-                                sqlcon11.Open();
-                                SqlCommand sc11 = new SqlCommand();
-                                sc11.CommandText = "exec getRepNazarsanji @grpindex=" + tgrpIdx.ToString();
-                                SqlDataAdapter sda11 = new SqlDataAdapter();
-                                sc11.Connection = sqlcon11;
-                                sda11.SelectCommand = sc11;
-                                sda11.Fill(dtc11);
-                                sqlcon11.Close();
-                                sc11.Dispose();
-                                sqlcon11.Dispose();
+                                sqlcon.Open();
+                                SqlCommand sc = new SqlCommand();
+                                sc.CommandText = "exec getRepNazarsanji @grpindex=" + tgrpIdx.ToString();
+                                SqlDataAdapter sda = new SqlDataAdapter();
+                                sc.Connection = sqlcon;
+                                sda.SelectCommand = sc;
+                                sda.Fill(dtNazarRep);
+                                sqlcon.Close();
+                                sc.Dispose();
+                                sqlcon.Dispose();
                             }
                             this.Cursor = Cursors.Default;
-                            if (dtc11.Rows.Count > 0)
+                            if (dtNazarRep.Rows.Count > 0)
                             {
-                                FRepNazarSanji FRepNa = new FRepNazarSanji(tgrpIdx, dtc11);
+                                FRepNazarSanji FRepNa = new FRepNazarSanji(tgrpIdx, dtNazarRep);
                                 FRepNa.ShowDialog();
                             }
                             else MessageBoxEx.Show("اطلاعاتی در دسترس نمی باشد", "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1269,7 +1268,7 @@ namespace TaskManagerAdmin
             this.tagcol.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.tagcol.Width = 80;
             // 
-            // Form1
+            // ExAdminReport
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1284,7 +1283,7 @@ namespace TaskManagerAdmin
             this.Name = "ExAdminReport";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.ExAdminReport_Load);
             this.panelEx1.ResumeLayout(false);
             this.panelEx1.PerformLayout();
             this.panelEx3.ResumeLayout(false);
