@@ -38,22 +38,22 @@ namespace TaskManagerAdmin.Users
                 using (SqlConnection sqlConnection = new SqlConnection(PublicClass.ConnectionString))
                 {
                     sqlConnection.Open();
-                    SqlCommand sqlecommanda = new SqlCommand();
-                    sqlecommanda.Connection = sqlConnection;
-                    sqlecommanda.CommandText = "Execute [GetActiveTask] @iduser=@iduser";
-                    sqlecommanda.Parameters.AddWithValue("@iduser", PublicClass.idUser);
+                    SqlCommand sqlCommand = new SqlCommand();
+                    sqlCommand.Connection = sqlConnection;
+                    sqlCommand.CommandText = "Execute [GetActiveTask] @iduser=@iduser";
+                    sqlCommand.Parameters.AddWithValue("@iduser", PublicClass.idUser);
                     SqlDataAdapter da = new SqlDataAdapter();
-                    da.SelectCommand = sqlecommanda;
+                    da.SelectCommand = sqlCommand;
                     da.Fill(dtTask);
 
                     bsTask.DataSource = dtTask;
 
                     if (bsTask.Count > 0)
                     {
-                        sqlecommanda.CommandText =
+                        sqlCommand.CommandText =
                             "select max(idd)FROM[TaskList] where[GetUser_Id] = @iduser" +
                             " and flag=1 and isnull(EndAcceptUser,0)=0 ";
-                        object s = sqlecommanda.ExecuteScalar();
+                        object s = sqlCommand.ExecuteScalar();
                         if (s != null && s != DBNull.Value)
                             ReadMaxTaskId = Convert.ToInt64(s);
                     }
@@ -207,7 +207,6 @@ namespace TaskManagerAdmin.Users
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    DBClass dbc = new DBClass();
 
                     rowAffectd = UpdateAnswer(txtMyAnser.Text, gridDetail.CurrentRow.Cells["Cidd"].Value);
                     this.Cursor = Cursors.Default;
@@ -244,7 +243,6 @@ namespace TaskManagerAdmin.Users
             if (txtMyAnser.Text.Trim().Length > 0)
             {
                 this.Cursor = Cursors.WaitCursor;
-                DBClass dbc = new DBClass();
 
                 int rowAffectd;
                 try
@@ -301,7 +299,6 @@ namespace TaskManagerAdmin.Users
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                long idTask = Convert.ToInt64(gridDetail.CurrentRow.Cells["Cidd"].Value);
                 DBClass dbc = new DBClass();
                 DataTable dta =
                     dbc.get_table(
@@ -356,7 +353,6 @@ namespace TaskManagerAdmin.Users
                 return;
 
             DataTable etable;
-            long idTask = Convert.ToInt64(gridDetail.CurrentRow.Cells["Cidd"].Value);
             long GrpIndex = Convert.ToInt64(gridDetail.CurrentRow.Cells["CGrpIndex"].Value);
 
             try
@@ -407,7 +403,6 @@ namespace TaskManagerAdmin.Users
             if (bsTask.Position == -1)
                 return;
 
-            long idTask = Convert.ToInt64(gridDetail.CurrentRow.Cells["Cidd"].Value);
             long grpIndex = Convert.ToInt64(gridDetail.CurrentRow.Cells["CGrpIndex"].Value);
             FMessanger ms = new FMessanger(gridDetail.CurrentRow.Cells["CSmallDesc"].Value.ToString(), grpIndex);
             ms.ShowDialog();
@@ -457,12 +452,12 @@ namespace TaskManagerAdmin.Users
                         {
                             sqlc.Parameters["@idUSer"].Value = PublicClass.idUser;
                             sqlc.Parameters["@maxReadedID"].Value = ReadMaxTaskId;
-                            var ressss = sqlc.ExecuteScalar();
-                            if (ressss != null && Convert.ToInt32(ressss) > 0)
+                            var newTaskCount = sqlc.ExecuteScalar();
+                            if (newTaskCount != null && Convert.ToInt32(newTaskCount) > 0)
                             {
                                 Invoke(new Action(() =>
                                 {
-                                    warBox.Text = "تعداد " + ressss.ToString() + " وظیفه جدید برای شما ";
+                                    warBox.Text = "تعداد " + newTaskCount.ToString() + " وظیفه جدید برای شما ";
                                     warBox.Visible = true;
                                 }));
                             }
@@ -529,14 +524,14 @@ namespace TaskManagerAdmin.Users
                     using (SqlConnection sqlConnection = new SqlConnection(PublicClass.ConnectionString))
                     {
                         sqlConnection.Open();
-                        SqlCommand sqlecommanda = new SqlCommand();
-                        sqlecommanda.Connection = sqlConnection;
-                        sqlecommanda.CommandText = "execute AcceptTask @EndAcceptDescUser=@EndAcceptDescUser,@Idd=@Idd";
-                        sqlecommanda.Parameters.AddWithValue("@EndAcceptDescUser", txtMyAnser.Text);
-                        sqlecommanda.Parameters.AddWithValue("@Idd", gridDetail.CurrentRow.Cells["Cidd"].Value);
-                        sqlecommanda.ExecuteNonQuery();
+                        SqlCommand sqlCommand = new SqlCommand();
+                        sqlCommand.Connection = sqlConnection;
+                        sqlCommand.CommandText = "execute AcceptTask @EndAcceptDescUser=@EndAcceptDescUser,@Idd=@Idd";
+                        sqlCommand.Parameters.AddWithValue("@EndAcceptDescUser", txtMyAnser.Text);
+                        sqlCommand.Parameters.AddWithValue("@Idd", gridDetail.CurrentRow.Cells["Cidd"].Value);
+                        sqlCommand.ExecuteNonQuery();
                         sqlConnection.Close();
-                        sqlecommanda.Dispose();
+                        sqlCommand.Dispose();
                         sqlConnection.Dispose();
                     }
                     bsTask.RemoveAt(bsTask.Position);
