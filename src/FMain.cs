@@ -145,17 +145,17 @@ namespace TaskManagerAdmin
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    using (SqlConnection cmd1 = new SqlConnection(PublicClass.ConnectionString))
+                    using (SqlConnection conn = new SqlConnection(PublicClass.ConnectionString))
                     {
-                        cmd1.Open();
+                        conn.Open();
                         SqlCommand cmd = new SqlCommand();
-                        cmd.Connection = cmd1;
+                        cmd.Connection = conn;
                         cmd.CommandText = "Execute RegLogout @iduser=@iduser";
                         cmd.Parameters.AddWithValue("@iduser", PublicClass.idUser);
                         cmd.ExecuteNonQuery();
-                        cmd1.Close();
+                        conn.Close();
                         cmd.Dispose();
-                        cmd1.Dispose();
+                        conn.Dispose();
                     }
                     this.Cursor = Cursors.Default;
                 }

@@ -114,12 +114,12 @@ namespace TaskManagerAdmin
                 PersianCalendar myPC = new PersianCalendar();
                 int year = myPC.GetYear(DateTime.Now);
                 int month = myPC.GetMonth(DateTime.Now);
-                int day2 = myPC.GetDayOfMonth(DateTime.Now);
+                int day = myPC.GetDayOfMonth(DateTime.Now);
                 String shamsidate = year.ToString() + "/" + (month <= 9 ? "0" + month.ToString() : month.ToString())
-                    + "/" + (day2 <= 9 ? "0" + day2.ToString() : day2.ToString());
-                string ShamsiTimeOld = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString() + ":" + DateTime.Now.Second.ToString();
+                    + "/" + (day <= 9 ? "0" + day.ToString() : day.ToString());
+                string sendTime = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString() + ":" + DateTime.Now.Second.ToString();
                 TextChatCtrl txtchat = new TextChatCtrl(PublicClass.idUser, PublicClass.FLname , txtMSG.Text ,
-                    shamsidate , ShamsiTimeOld ,0 , GrpIndex );
+                    shamsidate , sendTime ,0 , GrpIndex );
                 txtchat.onRegisterMessage += new TextChatCtrl.MyEventHandler(Txtchat_onRegisterMessage);
                 txtchat.Dock = DockStyle.Top;
                 pnlMSG.Controls.Add(txtchat);

@@ -138,7 +138,7 @@ namespace TaskManagerAdmin
             //درصد خیر
             float perNo = countNo * 100f / bsDetail.Count;
             //میزان مقدار بر تعداد افراد
-            _AvgVal = SumVal/(bsDetail.Count*1f);
+            _AvgVal = SumVal/bsDetail.Count;
             //درصد خیلی زیاد
             float perVeryHigh = countVVLike * 100f / bsDetail.Count;
             //درصد زیاد
