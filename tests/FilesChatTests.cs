@@ -12,7 +12,7 @@ using TaskManagerAdmin.Users;
 
 namespace TaskManagerAdmin.Tests
 {
-    /// <summary>Task files over FTP (J21, J22) and task chat (J23), through the forms as the program opens them.</summary>
+    /// <summary>Task files over FTP and task chat, through the forms as the program opens them.</summary>
     [TestFixture, Apartment(ApartmentState.STA)]
     public class FilesChatTests
     {

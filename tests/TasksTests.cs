@@ -10,7 +10,7 @@ using TaskManagerAdmin.Users;
 
 namespace TaskManagerAdmin.Tests
 {
-    /// <summary>Issue 6: the admin's task report and the forms it opens, the finalized report, own performance.</summary>
+    /// <summary>The admin's task report and the forms it opens, the finalized report, own performance.</summary>
     [TestFixture, Apartment(ApartmentState.STA)]
     public class TasksTests
     {

@@ -8,7 +8,7 @@ using NUnit.Framework;
 
 namespace TaskManagerAdmin.Tests
 {
-    /// <summary>Issues 4 and 5: log in, main window, password, exit; users, user types, teams and the user picker.</summary>
+    /// <summary>Log in, main window, password, exit; users, user types, teams and the user picker.</summary>
     [TestFixture, Apartment(ApartmentState.STA)]
     public class UsersTests
     {
